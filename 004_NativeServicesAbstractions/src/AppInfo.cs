@@ -1,0 +1,9 @@
+public class AppInfo
+{
+    public string Version { get; private set; }
+
+    public AppInfo(string version)
+    {
+        Version = version;
+    }
+}

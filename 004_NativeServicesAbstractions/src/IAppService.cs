@@ -1,0 +1,5 @@
+public interface IAppService
+{
+    AppInfo AppInfo { get; }
+    void CloseApplication();
+}

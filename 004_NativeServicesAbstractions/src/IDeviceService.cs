@@ -1,0 +1,7 @@
+public interface IDeviceService
+{
+    DeviceData DeviceInfo { get; }
+    int OsVersionCode { get; }
+    bool AreLocationServicesEnabled { get; }
+    void DisplayDeviceLocationSettings();
+}

@@ -1,0 +1,6 @@
+public interface ILocalizeService
+{
+    string DeviceLanguageIdentifier { get; }
+    string DeviceCountryIdentifier { get; }
+    string DeviceLocaleIdentifier { get; }
+}

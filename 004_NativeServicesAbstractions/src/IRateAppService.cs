@@ -1,0 +1,4 @@
+public interface IRateAppService
+{
+    void OpenRateAppView(string appId);
+}

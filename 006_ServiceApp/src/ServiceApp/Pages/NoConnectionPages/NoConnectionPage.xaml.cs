@@ -1,0 +1,17 @@
+using ServiceApp.Interfaces.BaseInterfaces;
+using ServiceApp.Mockups;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace ServiceApp.Pages.NoConnectionPages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class NoConnectionPage : ServiceAppBasePage
+    {
+        public NoConnectionPage()
+        {
+            // Builds the XAML layout; its label bindings need a BindingContext exposing Loca.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace ServiceApp
+{
+	public partial class ServiceAppBaseView : ContentView
+	{
+		public ServiceAppBaseView ()
+		{
+		}
+	}
+}
