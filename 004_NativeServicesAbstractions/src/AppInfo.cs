@@ -1,3 +1,5 @@
+namespace NativeServicesAbstractions.NativeServices;
+
 public class AppInfo
 {
     public string Version { get; private set; }

@@ -1,3 +1,5 @@
+namespace NativeServicesAbstractions.NativeServices;
+
 public interface IAppService
 {
     AppInfo AppInfo { get; }

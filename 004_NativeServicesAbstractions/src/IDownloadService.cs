@@ -1,3 +1,5 @@
+namespace NativeServicesAbstractions.NativeServices;
+
 /// <summary>
 /// Each DownloadTask carries its own callbacks, so progress and results are reported per task.
 /// </summary>

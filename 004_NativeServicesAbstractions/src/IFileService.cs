@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 
+namespace NativeServicesAbstractions.NativeServices;
+
 public interface IFileService
 {
     /// <summary>

@@ -1,5 +1,7 @@
 using System;
 
+namespace NativeServicesAbstractions.NativeServices;
+
 public interface IHud
 {
     /// <summary>

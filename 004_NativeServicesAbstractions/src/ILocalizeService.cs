@@ -1,3 +1,5 @@
+namespace NativeServicesAbstractions.NativeServices;
+
 public interface ILocalizeService
 {
     string DeviceLanguageIdentifier { get; }

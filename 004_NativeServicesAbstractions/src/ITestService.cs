@@ -1,3 +1,5 @@
+namespace NativeServicesAbstractions.NativeServices;
+
 public interface ITestService
 {
     /// <summary>

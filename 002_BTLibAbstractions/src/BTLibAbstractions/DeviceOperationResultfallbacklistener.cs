@@ -554,5 +554,25 @@ namespace BTLibAbstractions
         {
             LogExtension.Log (this, error?.Message, "DidSetAgpGenericParameterListForNodeFailed");
         }
+
+        public void DidEnabledFirmwareUpdateSuccess(int nodeId)
+        {
+            LogExtension.LogMethodCall (this, nodeId.ToString());
+        }
+
+        public void DidEnabledFirmwareUpdateFailed(int nodeId, AcError error)
+        {
+            LogExtension.Log (this, error?.Message, "DidEnabledFirmwareUpdateFailed");
+        }
+
+        public void DidGetFirmwareSapNumberListForNodeSuccess(int nodeId, Dictionary<int, string> fwSaps)
+        {
+            LogExtension.LogMethodCall (this, nodeId.ToString());
+        }
+
+        public void DidGetFirmwareSapNumberListForNodeFailed(int nodeId, AcError error)
+        {
+            LogExtension.Log (this, error?.Message, "DidGetFirmwareSapNumberListForNodeFailed");
+        }
     }
 }

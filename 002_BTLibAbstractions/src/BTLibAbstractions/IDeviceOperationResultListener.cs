@@ -196,5 +196,14 @@ namespace BTLibAbstractions
 
         void DidSetAgpGenericParameterListForNodeSuccess();
         void DidSetAgpGenericParameterListForNodeFailed(AcError error);
+
+        /// <summary>
+        /// The firmware update and firmware SAP list operations name the node in both members.
+        /// </summary>
+        void DidEnabledFirmwareUpdateSuccess(int nodeId);
+        void DidEnabledFirmwareUpdateFailed(int nodeId, AcError error);
+
+        void DidGetFirmwareSapNumberListForNodeSuccess(int nodeId, System.Collections.Generic.Dictionary<int, string> fwSaps);
+        void DidGetFirmwareSapNumberListForNodeFailed(int nodeId, AcError error);
     }
 }
