@@ -1196,6 +1196,11 @@ namespace BTLibWrapperAndroid
             }
         }
 
+        public void DidGetFirmwareSapNumber(int nodeId, string firmwareSapNumber, Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError error)
+        {
+            this.LogMethodCall(nameof(DidGetFirmwareSapNumber));
+        }
+
         public void GetDeviceRegistrationLevel()
         {
             if (connectedToSelectedPeripheral)
@@ -1302,6 +1307,11 @@ namespace BTLibWrapperAndroid
         public void DidGetBootloaderTs(int nodeId, int bootloaderTs, Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError error)
         {
             this.LogMethodCall(nameof(DidGetBootloaderTs));
+        }
+
+        public void DidGetBootloaderRs(int nodeId, byte[] bootloaderRs, Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError error)
+        {
+            this.LogMethodCall(nameof(DidGetBootloaderRs));
         }
 
         public void DidGetErrorCountersForNode(int nodeId, byte[] errorCounters, Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError error)

@@ -47,11 +47,29 @@ namespace Com.Weltavia.Cymenex.Bleapi.Blebulk {
 
 		/// <summary>
 		/// Wraps an existing Java object. transfer decides whether this wrapper takes ownership of
-		/// javaReference. No public constructor is shown, so instances come from references handed
-		/// over by Java.
+		/// javaReference.
 		/// </summary>
 		protected BleBulkTransferHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blebulk']/class[@name='BleBulkTransferHandler']/constructor[@name='BleBulkTransferHandler' and count(parameter)=1 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.IBleAbstraction']]"
+		[Register (".ctor", "(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstraction;)V", "")]
+		public unsafe BleBulkTransferHandler (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstraction bleBase)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((bleBase == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bleBase).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstraction;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstraction;)V", this, __args);
+			} finally {
+				GC.KeepAlive (bleBase);
+			}
 		}
 
 		/// <summary>

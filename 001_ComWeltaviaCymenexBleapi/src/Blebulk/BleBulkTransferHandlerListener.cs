@@ -18,4 +18,24 @@ namespace Com.Weltavia.Cymenex.Bleapi.Blebulk
 		[Register ("onReceivedData", "([B)V", "GetOnReceivedData_arrayBHandler:Com.Weltavia.Cymenex.Bleapi.Blebulk.IBleBulkTransferHandlerListenerInvoker, ElvoVioAndroidBLE")]
 		void OnReceivedData (byte[]? p0);
 	}
+
+	// No event of the owning class hooks this listener, so there are no handlers to raise.
+	[global::Android.Runtime.Register ("mono/com/weltavia/cymenex/bleapi/blebulk/IBleBulkTransferHandlerListenerImplementor")]
+	internal sealed partial class IBleBulkTransferHandlerListenerImplementor : global::Java.Lang.Object, IBleBulkTransferHandlerListener {
+
+		object sender;
+
+		public IBleBulkTransferHandlerListenerImplementor (object sender)
+			: base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/weltavia/cymenex/bleapi/blebulk/IBleBulkTransferHandlerListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public void OnConnect () { }
+		public void OnDisconnect () { }
+		public void OnReceivedData (byte[] p0) { }
+	}
 }

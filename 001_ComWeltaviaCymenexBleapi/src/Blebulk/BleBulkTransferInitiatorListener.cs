@@ -34,4 +34,28 @@ namespace Com.Weltavia.Cymenex.Bleapi.Blebulk
 		[Register ("onServiceDiscovered", "(Ljava/lang/String;Z)V", "GetOnServiceDiscovered_Ljava_lang_String_ZHandler:Com.Weltavia.Cymenex.Bleapi.Blebulk.IBleBulkTransferInitiatorListenerInvoker, ElvoVioAndroidBLE")]
 		void OnServiceDiscovered (string? p0, bool p1);
 	}
+
+	// No event of the owning class hooks this listener, so there are no handlers to raise.
+	[global::Android.Runtime.Register ("mono/com/weltavia/cymenex/bleapi/blebulk/IBleBulkTransferInitiatorListenerImplementor")]
+	internal sealed partial class IBleBulkTransferInitiatorListenerImplementor : global::Java.Lang.Object, IBleBulkTransferInitiatorListener {
+
+		object sender;
+
+		public IBleBulkTransferInitiatorListenerImplementor (object sender)
+			: base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/weltavia/cymenex/bleapi/blebulk/IBleBulkTransferInitiatorListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public void OnConnect (string p0) { }
+		public void OnDeviceScan (string p0, string p1, int p2, byte[] p3) { }
+		public void OnDeviceScanError (string p0) { }
+		public void OnDisconnect (string p0) { }
+		public void OnEndOfScan () { }
+		public void OnRegistered (string p0) { }
+		public void OnServiceDiscovered (string p0, bool p1) { }
+	}
 }

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Weltavia.Cymenex.Bleapi.Blemanager {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']"

@@ -39,6 +39,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetSOCBluetoothAddress_IarrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Managed-to-Java call. The managed arguments are converted to JNI values, and array
 		/// arguments are synchronised both ways around the call.
@@ -92,6 +93,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetSOCBootloaderVersions_IarrayBILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetSOCBootloaderVersions (int p0, byte[] p1, int p2, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p3)
 		{
 			if (id_didGetSOCBootloaderVersions_IarrayBILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -131,6 +133,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStatisticsCounter_IJZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStatisticsCounter (int p0, long p1, bool p2, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p3)
 		{
 			if (id_didGetStatisticsCounter_IJZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -161,6 +164,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStatisticsDescale_IIIIIJJILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStatisticsDescale (int p0, int p1, int p2, int p3, int p4, long p5, long p6, int p7, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p8)
 		{
 			if (id_didGetStatisticsDescale_IIIIIJJILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -201,6 +205,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStatisticsErrors_IarrayarrayJZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStatisticsErrors (int p0, long[][] p1, bool p2, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p3)
 		{
 			if (id_didGetStatisticsErrors_IarrayarrayJZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -243,6 +248,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStatisticsHistogram_IarrayJZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStatisticsHistogram (int p0, long[] p1, bool p2, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p3)
 		{
 			if (id_didGetStatisticsHistogram_IarrayJZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -280,6 +286,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStatisticsTimers_IarrayIZZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStatisticsTimers (int p0, int[] p1, bool p2, bool p3, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p4)
 		{
 			if (id_didGetStatisticsTimers_IarrayIZZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -320,6 +327,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStatisticsTimestamps_IarrayJZZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStatisticsTimestamps (int p0, long[] p1, bool p2, bool p3, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p4)
 		{
 			if (id_didGetStatisticsTimestamps_IarrayJZZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -359,6 +367,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStoredCommonSetting_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStoredCommonSetting (int p0, int p1, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p2)
 		{
 			if (id_didGetStoredCommonSetting_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -388,6 +397,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetStoredProfileSetting_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetStoredProfileSetting (int p0, int p1, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p2)
 		{
 			if (id_didGetStoredProfileSetting_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -417,6 +427,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetUpdateStateForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetUpdateStateForNode (int p0, int p1, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p2)
 		{
 			if (id_didGetUpdateStateForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)

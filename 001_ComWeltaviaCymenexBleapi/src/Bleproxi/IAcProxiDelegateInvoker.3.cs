@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 	internal partial class IAcProxiDelegateInvoker : global::Java.Lang.Object, IAcProxiDelegate {
 
+		static Delegate cb_didGetUsageStatisticForNode_IIILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the marshalling delegate that the Java runtime binds to the native
@@ -34,6 +35,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetUsageStatisticForNode_IIILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Calls the Java implementation of didGetUsageStatisticForNode on the wrapped handle with
 		/// the same arguments.
@@ -54,6 +56,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didGetUsageStatisticForNode_IIILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didGetVirtualNodeListForNode_IIarrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidGetVirtualNodeListForNode_IIarrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -77,6 +80,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetVirtualNodeListForNode_IIarrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetVirtualNodeListForNode (int p0, int p1, byte[] p2, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p3)
 		{
 			if (id_didGetVirtualNodeListForNode_IIarrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -99,6 +103,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			}
 		}
 
+		static Delegate cb_didGetWriteNvMemStatusForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidGetWriteNvMemStatusForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -115,6 +120,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGetWriteNvMemStatusForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGetWriteNvMemStatusForNode (int p0, int p1, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p2)
 		{
 			if (id_didGetWriteNvMemStatusForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -126,6 +132,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didGetWriteNvMemStatusForNode_IILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didGwCommandEnterInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidGwCommandEnterInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -142,6 +149,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGwCommandEnterInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGwCommandEnterInnerNodeAccess (bool p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didGwCommandEnterInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -152,6 +160,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didGwCommandEnterInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didGwLeaveInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidGwLeaveInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -168,6 +177,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGwLeaveInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGwLeaveInnerNodeAccess (bool p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didGwLeaveInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -178,6 +188,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didGwLeaveInnerNodeAccess_ZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didGwSetMode_Lcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidGwSetMode_Lcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -194,6 +205,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didGwSetMode_Lcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidGwSetMode (global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p0)
 		{
 			if (id_didGwSetMode_Lcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -204,6 +216,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didGwSetMode_Lcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didLeaveBootloaderModeForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidLeaveBootloaderModeForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -220,6 +233,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didLeaveBootloaderModeForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidLeaveBootloaderModeForNode (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didLeaveBootloaderModeForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -230,6 +244,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didLeaveBootloaderModeForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didReceiveNotification_IIarrayB;
 #pragma warning disable 0169
 		static Delegate GetDidReceiveNotification_IIarrayBHandler ()
 		{
@@ -250,6 +265,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didReceiveNotification_IIarrayB;
 		public unsafe void DidReceiveNotification (int p0, int p1, byte[] p2)
 		{
 			if (id_didReceiveNotification_IIarrayB == IntPtr.Zero)
@@ -268,6 +284,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			}
 		}
 
+		static Delegate cb_didReceivePingEchoReply_IarrayB;
 #pragma warning disable 0169
 		static Delegate GetDidReceivePingEchoReply_IarrayBHandler ()
 		{
@@ -287,6 +304,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didReceivePingEchoReply_IarrayB;
 		public unsafe void DidReceivePingEchoReply (int p0, byte[] p1)
 		{
 			if (id_didReceivePingEchoReply_IarrayB == IntPtr.Zero)
@@ -304,6 +322,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			}
 		}
 
+		static Delegate cb_didRecvMsgWithData_arrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidRecvMsgWithData_arrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -324,6 +343,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didRecvMsgWithData_arrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidRecvMsgWithData (byte[] p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didRecvMsgWithData_arrayBLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -341,6 +361,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			}
 		}
 
+		static Delegate cb_didResetErrorCountersForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidResetErrorCountersForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -357,6 +378,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didResetErrorCountersForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidResetErrorCountersForNode (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didResetErrorCountersForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -367,6 +389,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didResetErrorCountersForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didResetErrorSegmentForNode_IZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidResetErrorSegmentForNode_IZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -387,6 +410,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didResetErrorSegmentForNode_IZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidResetErrorSegmentForNode (int p0, bool p1, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p2)
 		{
 			if (id_didResetErrorSegmentForNode_IZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -398,6 +422,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didResetErrorSegmentForNode_IZLcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didResetStatistics_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 #pragma warning disable 0169
 		static Delegate GetDidResetStatistics_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_Handler ()
 		{
@@ -414,6 +439,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_didResetStatistics_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidResetStatistics (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didResetStatistics_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)

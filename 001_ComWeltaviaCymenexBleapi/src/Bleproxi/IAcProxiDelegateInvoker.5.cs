@@ -34,6 +34,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetDuschArmPosToLengthAllocTable_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetDuschArmPosition_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Registration hook: the runtime asks for this delegate when binding the Java callback to
 		/// managed code. The delegate is cached in a static field so the same instance is handed
@@ -65,6 +66,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetDuschArmPosition (p0, p1);
 		}
 
+		IntPtr id_didSetDuschArmPosition_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Same pattern as the other forwarding methods. Only the Java method name differs, and the
 		/// method ID is cached in its own field.
@@ -79,6 +81,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetDuschArmPosition_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetFanPower_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the fan-power confirmation. It has the same caching and lifetime rules as
 		/// the spray-arm handler.
@@ -101,6 +104,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetFanPower (p0, p1);
 		}
 
+		IntPtr id_didSetFanPower_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetFanPower (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetFanPower_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -111,6 +115,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetFanPower_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetFirmwarePackageVersion_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the firmware-package confirmation. The delegate is cached for the lifetime
 		/// of the process.
@@ -133,6 +138,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetFirmwarePackageVersion (p0, p1);
 		}
 
+		IntPtr id_didSetFirmwarePackageVersion_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetFirmwarePackageVersion (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetFirmwarePackageVersion_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -143,6 +149,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetFirmwarePackageVersion_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetMaxUptimeMsForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the per-node uptime confirmation.
 		/// </summary>
@@ -164,6 +171,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetMaxUptimeMsForNode (p0, p1);
 		}
 
+		IntPtr id_didSetMaxUptimeMsForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetMaxUptimeMsForNode (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetMaxUptimeMsForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -174,6 +182,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetMaxUptimeMsForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetNodeIdentification_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the node-identification confirmation.
 		/// </summary>
@@ -191,6 +200,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetNodeIdentification (p0, p1);
 		}
 
+		IntPtr id_didSetNodeIdentification_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetNodeIdentification (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetNodeIdentification_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -201,6 +211,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetNodeIdentification_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetRealtimeClockForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the real-time-clock confirmation.
 		/// </summary>
@@ -218,6 +229,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetRealtimeClockForNode (p0, p1);
 		}
 
+		IntPtr id_didSetRealtimeClockForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetRealtimeClockForNode (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetRealtimeClockForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -228,6 +240,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetRealtimeClockForNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetStatisticsDescale_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the descaling-statistics confirmation.
 		/// </summary>
@@ -245,6 +258,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetStatisticsDescale (p0, p1);
 		}
 
+		IntPtr id_didSetStatisticsDescale_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetStatisticsDescale (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetStatisticsDescale_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -255,6 +269,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetStatisticsDescale_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetStoredCommonSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the stored common-setting confirmation.
 		/// </summary>
@@ -272,6 +287,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetStoredCommonSetting (p0, p1);
 		}
 
+		IntPtr id_didSetStoredCommonSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetStoredCommonSetting (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetStoredCommonSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -282,6 +298,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetStoredCommonSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSetStoredProfileSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the stored profile-setting confirmation.
 		/// </summary>
@@ -299,6 +316,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSetStoredProfileSetting (p0, p1);
 		}
 
+		IntPtr id_didSetStoredProfileSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		public unsafe void DidSetStoredProfileSetting (int p0, global::Com.Weltavia.Cymenex.Bleapi.Bleproxi.TlError p1)
 		{
 			if (id_didSetStoredProfileSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_ == IntPtr.Zero)
@@ -309,6 +327,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didSetStoredProfileSetting_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_, __args);
 		}
 
+		static Delegate cb_didSwitchToBootloaderModeNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// Handler for the bootloader-switch confirmation. It follows the same pattern, and its
 		/// signature string must still match the Java method.
@@ -327,6 +346,7 @@ namespace Com.Weltavia.Cymenex.Bleapi.Bleproxi {
 			__this.DidSwitchToBootloaderModeNode (p0, p1);
 		}
 
+		IntPtr id_didSwitchToBootloaderModeNode_ILcom_weltavia_cymenex_bleapi_bleproxi_TlError_;
 		/// <summary>
 		/// This forwards the bootloader-switch result to Java. The method ID field is separate from
 		/// the handler's delegate field, so the two directions are cached independently.

@@ -53,6 +53,8 @@ namespace Android.Runtime
 
 	public static unsafe class JNIEnv
 	{
+		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] args) => IntPtr.Zero;
+		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue[] args) { }
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
