@@ -5,6 +5,8 @@ using Xunit;
 
 namespace ServiceApp.Tests
 {
+    using Utils = BTLibAbstractions.Utils;
+
     public class BTLibAbstractionsTests
     {
         [Fact]

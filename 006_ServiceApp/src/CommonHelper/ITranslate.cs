@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Helper.Comparer;
 using Xamarin.Forms;
 
 namespace CommonHelper

@@ -250,15 +250,15 @@ namespace CommonHelper
 
             _singleNodeAddressFixer.FixAddressForNode(
             nodeId: AppModeNodeId,
-            onFixSuccess: () =>
+            onSuccess: () =>
             {
                 EnableFwUpdateForNode();
             },
-            onNoFixNecessary: () =>
+            onFixUnnecessary: () =>
             {
                 EnableFwUpdateForNode();
             },
-            onFixFailed: () =>
+            onFailed: () =>
             {
                 CallTaskFinishedError(new AcError(AcError.Code.FIX_NODE_ADDRESS_FAILED, "Failed fixing node Address"));
             }
@@ -299,8 +299,8 @@ namespace CommonHelper
                     StartIsAliveTimer();
 
                     var opWithProgress = new OperationWithProgress(
-                        opDescription: "UploadFirmware",
-                        opCode: () =>
+                        operationName: "UploadFirmware",
+                        actionToExecute: () =>
                         {
                             ServiceProvider.BluetoothLePlugin.UploadFirmware(BootloaderNodeId, firmwareBytes, compressionSupported);
                         });

@@ -33,7 +33,7 @@ namespace CommonHelper
 
     #endregion
 
-    protected async Task<T> getJsonAsync<T>(string url, string userName, string pass, T fallback)
+    protected async Task<T> getJsonAsync<T>(string url, string userName, string pass, T fallback = default)
     {
       T result = fallback;
       if (!string.IsNullOrEmpty(userName) && !string.IsNullOrEmpty(pass))
@@ -86,7 +86,7 @@ namespace CommonHelper
     /// Sends the content with PUT and deserializes a successful response body; otherwise returns
     /// the fallback.
     /// </summary>
-    protected async Task<T> executePut<T>(string url, string userName, string pass, HttpContent httpContent, T fallback)
+    protected async Task<T> executePut<T>(string url, string userName, string pass, HttpContent httpContent, T fallback = default)
     {
       T result = fallback;
       if (!string.IsNullOrEmpty(userName) && !string.IsNullOrEmpty(pass))

@@ -1,5 +1,5 @@
 using System;
-using AcReconnectRetryHelper;
+using static CommonHelper.AcReconnectRetryHelper;
 
 namespace CommonHelper
 {

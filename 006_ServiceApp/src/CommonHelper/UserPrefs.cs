@@ -1,4 +1,3 @@
-using Helper.Comparer;
 using BTLibAbstractions;
 
 namespace CommonHelper

@@ -8,7 +8,7 @@ using Home.Core.Services.Interfaces;
 using ServiceApp.Utils.Storage;
 using ServiceApp.Backend;
 using ServiceApp.Helper.SAP;
-using Home.Core.LanguageHelper;
+using Xamarin.Forms.Xaml;
 
 [assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 namespace ServiceApp
@@ -72,11 +72,11 @@ namespace ServiceApp
 		void DumpMode()
 		{
 #if DEBUG
-            Log(this, "We are in DEBUG mode");
+            this.Log("We are in DEBUG mode");
 #else
-			Log(this, "We are in RELEASE mode");
+			this.Log("We are in RELEASE mode");
 #endif
-			Log(this, CommonHelper.ServiceProvider.FileService.BasePath);
+			this.Log(CommonHelper.ServiceProvider.FileService.BasePath);
 		}
         #endregion
 

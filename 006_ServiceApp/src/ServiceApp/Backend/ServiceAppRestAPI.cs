@@ -233,7 +233,7 @@ namespace ServiceApp.Backend
         /// <summary>
         /// Returns the fallback without any request when auth data is invalid.
         /// </summary>
-        public async Task<T> executeJsonGet<T>(string url, T fallback)
+        public async Task<T> executeJsonGet<T>(string url, T fallback = default)
         {
             var res = fallback;
             if (IsAuthDataValid)

@@ -149,7 +149,7 @@ namespace ServiceApp.Helper
                 : DependencyService.Get<ILocalizeService>().DeviceLanguageIdentifier;
 
             var localeIdentifier = Languages.FirstOrDefault(l => l.LanguageCode.Equals(languageIdentifier))?.CatalogApiLocaIdentifier;
-            SetActiveLanguage(new Language(languageCode: languageIdentifier, localeIdentifier: localeIdentifier));
+            SetActiveLanguage(new Language(nameLocaKey: null, languageCode: languageIdentifier, catalogApiLocaIdentifier: localeIdentifier));
         }
 
         public string getTranslationForKey(string key)
@@ -183,7 +183,7 @@ namespace ServiceApp.Helper
         {
             // update translations:
             var catalogLocaIdentifier = Languages.FirstOrDefault(l => l.LanguageCode.Equals(_currentLocaleIdentifier))?.CatalogApiLocaIdentifier;
-            SetActiveLanguage(new Language(languageCode: _currentLocaleIdentifier, localeIdentifier: catalogLocaIdentifier));
+            SetActiveLanguage(new Language(nameLocaKey: null, languageCode: _currentLocaleIdentifier, catalogApiLocaIdentifier: catalogLocaIdentifier));
 
             return true;
         }

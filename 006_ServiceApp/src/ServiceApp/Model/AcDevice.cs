@@ -1,7 +1,7 @@
 using BTAbstractions;
 using BTLibAbstractions;
+using Const = BTLibAbstractions.Const;
 using CommonHelper;
-using CommonHelper.GlobalApi;
 using Newtonsoft.Json;
 using ServiceApp.Utils;
 using System;
@@ -1473,7 +1473,7 @@ namespace ServiceApp.Model
         private void FillActiveCommonSettings()
         {
             ActiveCommonSettings activeCommonSettings = new ActiveCommonSettings(ServiceProvider.BluetoothLePlugin, new CommonSettingValues());
-            activeCommonSettings.ReadAllVauesFromDevice(progress: null, onFinished: () =>
+            activeCommonSettings.ReadAllVauesFromDevice(onFinished: () =>
             {
                 _backup.ActiveCommonSettings = activeCommonSettings.Values;
             });
@@ -1482,7 +1482,7 @@ namespace ServiceApp.Model
         private void FillStoredCommonSettings()
         {
             StoredCommonSettings storedCommonSettings = new StoredCommonSettings(ServiceProvider.BluetoothLePlugin, new CommonSettingValues());
-            storedCommonSettings.ReadAllVauesFromDevice(progress: null, onFinished: () =>
+            storedCommonSettings.ReadAllVauesFromDevice(onFinished: () =>
             {
                 _backup.StoredCommonSettings = storedCommonSettings.Values;
             });
@@ -1491,7 +1491,7 @@ namespace ServiceApp.Model
         private void FillActiveProfileSettings()
         {
             ActiveProfileSettings activeProfileSettings = new ActiveProfileSettings(ServiceProvider.BluetoothLePlugin, new ProfileSettingValues());
-            activeProfileSettings.ReadAllValuesFromDevice(progress: null, onFinished: () =>
+            activeProfileSettings.ReadAllValuesFromDevice(onFinished: () =>
             {
                 _backup.ActiveProfileSettings = activeProfileSettings.Values;
             });
@@ -1500,7 +1500,7 @@ namespace ServiceApp.Model
         private void FillStoredProfileSettings()
         {
             StoredProfileSettings storedProfileSettings = new StoredProfileSettings(ServiceProvider.BluetoothLePlugin, new ProfileSettingValues());
-            storedProfileSettings.ReadAllValuesFromDevice(progress: null, onFinished: () =>
+            storedProfileSettings.ReadAllValuesFromDevice(onFinished: () =>
             {
                 _backup.StoredProfileSettings = storedProfileSettings.Values;
             });

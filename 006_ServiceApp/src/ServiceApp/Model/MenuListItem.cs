@@ -51,9 +51,7 @@ namespace ServiceApp.Model
         private void RemoveObserver()
         {
             LogExtension.Log(this, $"-----------> [{this.GetHashCode()}]: Unsubscribing from NOTIFICATION_MENU_ITEM_CLICKED <{this.Title?.Value}>");
-            // Unsubscribes with Type as the argument type, while the subscription used
-            // MenuListItem.
-            MessagingCenter.Unsubscribe<object, Type>(this, "NOTIFICATION_MENU_ITEM_CLICKED");
+            MessagingCenter.Unsubscribe<object, MenuListItem>(this, "NOTIFICATION_MENU_ITEM_CLICKED");
         }
 
         /// <summary>

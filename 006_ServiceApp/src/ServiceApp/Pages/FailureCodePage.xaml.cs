@@ -1,5 +1,4 @@
 using BTLibAbstractions;
-using ServiceApp.Helper.SentryHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,7 +47,7 @@ namespace ServiceApp.Pages
         }
 
 
-        public override Loca.LocalizableString PageTitle { get { return Loca["page_error_code"]; } }
+        public override Helper.Loca.LocalizableString PageTitle { get { return Loca["page_error_code"]; } }
 
 
         /// <summary>
@@ -117,7 +116,7 @@ namespace ServiceApp.Pages
                 int count = Math.Min(ERR_COUNT, codes.Count);
                 for (int i = 0; i < count; i++)
                 {
-                    var date = Utils.ConvertUnixTimestamp(sorted[i].Timestamp);
+                    var date = BTLibAbstractions.Utils.ConvertUnixTimestamp(sorted[i].Timestamp);
                     var str = date.ToString("dd.MM.yy");
                     this.Log($"Timestamp {sorted[i].Timestamp} is Date {date} and string {str}");
 

@@ -1,6 +1,6 @@
 using System;
 using ServiceApp.Backend;
-using ServiceApp.CommonHelper;
+using CommonHelper;
 using ServiceApp.Helper;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 using ServiceApp.Helper.Loca;
 using ServiceApp.Model;
 using ServiceApp.Model.UriProvider;
-using ServiceApp.Pages.VerifyCode;
 using ServiceApp.Utils;
 using ServiceApp.Views;
 using static ServiceApp.Model.NavigationTransition;

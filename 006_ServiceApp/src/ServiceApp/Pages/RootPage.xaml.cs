@@ -1,5 +1,5 @@
 using CommonHelper;
-using CommonHelper.AcReconnectRetryHelper;
+using static CommonHelper.AcReconnectRetryHelper;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -81,7 +81,7 @@ namespace ServiceApp.Pages
 
         void RemoveObservers()
         {
-            MessagingCenter.Unsubscribe<MenuItemView, MenuListItem>(this, "NOTIFICATION_MENU_ITEM_CLICKED");
+            MessagingCenter.Unsubscribe<object, MenuListItem>(this, "NOTIFICATION_MENU_ITEM_CLICKED");
             MessagingCenter.Unsubscribe<IndicationView, Page>(this, "NOTIFICATION_NAVIGATE_TO_PAGE");
             MessagingCenter.Unsubscribe<IndicationView, Page>(this, "NOTIFICATION_PUSH_PAGE_TO_ROOT");
 

@@ -1,4 +1,3 @@
-using ServiceApp.CommonHelper.ExtensionMethods;
 using ServiceApp.Helper.Loca;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

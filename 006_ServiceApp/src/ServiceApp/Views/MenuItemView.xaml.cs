@@ -1,8 +1,6 @@
 using System;
 using ServiceApp.Model;
 using CommonHelper;
-using ServiceAppRes;
-using ServiceApp.ViewModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,6 +1,5 @@
 using ServiceApp.Helper.Loca;
 using ServiceApp.Model;
-using ServiceApp.Resx;
 using ServiceApp.Utils;
 using System;
 using System.Collections.Generic;

@@ -186,7 +186,7 @@ namespace ServiceApp.Helper.SAP
             // record exists for them too.
             if (AcDevice.Current.IsAcTuma || AcDevice.Current.IsAcSelaComfort)
             {
-                List<int> virtualNodeIds = DeviceTypeHelper.GetVirtualNodeIds(AcDevice.Current.AcDeviceType);
+                int[] virtualNodeIds = DeviceTypeHelper.GetVirtualNodeIds(AcDevice.Current.AcDeviceType);
                 foreach (int nodeId in virtualNodeIds)
                 {
                     NodeInfo nodeInfo = NodeInfo.GetDummyNodeInfo(nodeId);

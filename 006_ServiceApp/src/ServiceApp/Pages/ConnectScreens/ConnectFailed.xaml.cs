@@ -23,7 +23,7 @@ namespace ServiceApp.Pages.ConnectScreens
 
       // Inserts the retry step beneath this page and pops it, leaving no failed-screen entry to go
       // back to.
-      await NavigationHelper.Instance.InsertBeforeAndPopAsync(Navigation, new ConnectStep2(isRetry: true), this);
+      await NavigationHelper.Instance.InsertBeforeAndPopAsync(Navigation, new ConnectStep2(delayScan: true), this);
     }
 
   }

@@ -1,6 +1,5 @@
 using System;
 using Xamarin.Forms.Xaml;
-using ServiceApp.Pages.DeviceScreens.Generic;
 using System.Threading.Tasks;
 using ServiceApp.Extensions;
 using Permission = Plugin.Permissions.Abstractions.Permission;

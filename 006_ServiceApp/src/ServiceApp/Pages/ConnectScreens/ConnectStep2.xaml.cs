@@ -225,7 +225,7 @@ namespace ServiceApp.Pages.ConnectScreens
 
         private void ShowNextScreenOrConnect()
         {
-            if (ProximityDeviceNeedsUpdate || AcDevice.Current.AcDeviceType == AcDeviceType.Unknown)
+            if (ProximityDeviceNeedsUpdate || AcDevice.Current.AcDeviceType == DeviceType.Unknown)
             {
                 ConnectToProximityDevice();
                 return;
@@ -246,7 +246,7 @@ namespace ServiceApp.Pages.ConnectScreens
 
             if (AcDevice.Current.IsConnected)
             {
-                if (ProximityDeviceNeedsUpdate || AcDevice.Current.AcDeviceType == AcDeviceType.Unknown)
+                if (ProximityDeviceNeedsUpdate || AcDevice.Current.AcDeviceType == DeviceType.Unknown)
                 {
                     NavigationHelper.Instance.PushToRoot(Navigation, new SoftwareUpdatePage(true));
                     return;

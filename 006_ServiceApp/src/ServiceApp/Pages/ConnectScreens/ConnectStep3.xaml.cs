@@ -195,7 +195,7 @@ namespace ServiceApp.Pages.ConnectScreens
 			dismissHudWithDelay();
 
             ButtonAnimatedImage.Animate = false;
-			NavigationHelper.Instance.PushToRoot(Navigation, new DeviceMainPage(isFirstTime: true));
+			NavigationHelper.Instance.PushToRoot(Navigation, new DeviceMainPage(showExchangePartsNotification: true));
 		}
 
 		private void onConnectFailed(AcError error)

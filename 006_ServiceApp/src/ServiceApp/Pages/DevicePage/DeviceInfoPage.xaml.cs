@@ -11,7 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ServiceApp.Pages.DevicePage
 {
-    [XamlFilePathAttribute("Pages\\DevicePage\\DeviceInfoPage.xaml")]
     public partial class DeviceInfoPage : ServiceAppBasePage
     {
         const int MAX_RECONNECT_ATTEMPTS = 1;

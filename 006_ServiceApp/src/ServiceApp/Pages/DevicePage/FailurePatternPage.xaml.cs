@@ -24,7 +24,7 @@ namespace ServiceApp.Pages.DevicePage
             BuildAccordions();
         }
 
-        public override Loca.LocalizableString PageTitle => Loca["page_fault_pattern"];
+        public override Helper.Loca.LocalizableString PageTitle => Loca["page_fault_pattern"];
 
         private void BuildAccordions()
         {

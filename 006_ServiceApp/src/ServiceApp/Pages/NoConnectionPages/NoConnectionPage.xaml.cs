@@ -1,5 +1,3 @@
-using ServiceApp.Interfaces.BaseInterfaces;
-using ServiceApp.Mockups;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

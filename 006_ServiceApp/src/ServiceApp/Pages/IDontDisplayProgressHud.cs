@@ -1,0 +1,9 @@
+namespace ServiceApp.Pages
+{
+    /// <summary>
+    /// Marks a page over which RootPage shows no connect progress HUD.
+    /// </summary>
+    public interface IDontDisplayProgressHud
+    {
+    }
+}
