@@ -60,6 +60,8 @@ namespace AndroidHost
 		// Run on the main loop: creates the launcher activity and takes it through OnCreate, OnStart, OnResume.
 		public static FormsAppCompatActivity Launch ()
 		{
+			// The app keeps its files in its documents folder, which a phone always has.
+			Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
 			Screen.UiDispatcher = loop.Post;
 			Screen.Changed += (s, e) => loop.Post (() => { });
 			var type = Directory.GetFiles (AppContext.BaseDirectory, "*.dll")

@@ -40,8 +40,8 @@ namespace CommonHelper
         }
 
         /// <summary>
-        /// Pushes the page and then removes every page below it, so it becomes the only page of
-        /// the stack and back leads nowhere.
+        /// Pushes the page and then removes and tears down every page below it, so it becomes the
+        /// only page of the stack and back leads nowhere.
         /// </summary>
         public async Task PushToRootAsync(INavigation navigation, Page page)
         {
@@ -50,6 +50,7 @@ namespace CommonHelper
             foreach (var oldPage in navigation.NavigationStack.Where(p => p != page).ToList())
             {
                 navigation.RemovePage(oldPage);
+                (oldPage as IDestroyable)?.Destroy();
             }
         }
 
@@ -94,6 +95,7 @@ namespace CommonHelper
         {
             this.Log($"{current?.GetType().Name} -> {page.GetType().Name}");
             application.MainPage = page;
+            (current as IDestroyable)?.Destroy();
         }
     }
 }
