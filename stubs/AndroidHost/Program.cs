@@ -38,6 +38,7 @@ namespace AndroidHost
 		{
 			screen = Console.Out;
 			Console.SetOut (Console.Error);
+			System.Diagnostics.Trace.Listeners.Add (new System.Diagnostics.TextWriterTraceListener (Console.Error));
 			new Thread (() => {
 				for (string line; (line = Console.In.ReadLine ()) != null; loop.Post (() => { }))
 					commands.Enqueue (line);
@@ -164,7 +165,8 @@ namespace AndroidHost
 			loop.Quit ();
 		}
 
-		static string Draw ()
+		// The screen as text (also read by the tests).
+		public static string Draw ()
 		{
 			targets.Clear ();
 			var started = Screen.StartedIntents.LastOrDefault ();
@@ -200,7 +202,8 @@ namespace AndroidHost
 		static List<string> Lines (Element e)
 		{
 			var o = new List<string> ();
-			if (e is VisualElement visual && !visual.IsVisible)
+			// A view of height 0 takes no space on the phone: it is not seen.
+			if (e is VisualElement visual && (!visual.IsVisible || visual.HeightRequest == 0))
 				return o;
 			var tap = (e as View)?.GestureRecognizers.OfType<TapGestureRecognizer> ().FirstOrDefault ();
 			var tapTarget = tap == null ? null : Target (true, false, _ => tap.SendTapped ((View) e));

@@ -17,21 +17,6 @@ namespace ServiceApp.Tests
     [Collection("AppSingletons")]
     public class ServiceAppTests
     {
-        class DirFileService : IFileService
-        {
-            public string BasePath { get; } = Directory.CreateTempSubdirectory().FullName;
-            public string LocalPathForFile(string fileName) => Path.Combine(BasePath, fileName);
-            public IEnumerable<string> GetFiles(string path) => Directory.GetFiles(path);
-            public long GetFileSize(string filePath) => new FileInfo(filePath).Length;
-            public bool FileExists(string path) => File.Exists(path);
-            public Stream FileCreate(string path) => File.Create(path);
-            public Stream FileOpenRead(string path) => File.OpenRead(path);
-            public void FileDelete(string path) => File.Delete(path);
-            public bool DirectoryExists(string path) => Directory.Exists(path);
-            public void DirectoryCreate(string path) => Directory.CreateDirectory(path);
-            public void DirectoryDelete(string path) => Directory.Delete(path, true);
-        }
-
         /// <summary>
         /// Connects to the device in proximity once the scan is over, as ConnectStep2 does.
         /// </summary>
@@ -48,10 +33,12 @@ namespace ServiceApp.Tests
             }
         }
 
-        static readonly DirFileService Files = new DirFileService();
+        // The app's own file service, on a phone of its own: app statics keep the instance they first get.
+        static readonly IFileService Files = new DroidFileSystemService();
 
         static ServiceAppTests()
         {
+            Environment.SetEnvironmentVariable("HOME", Directory.CreateTempSubdirectory("phone").FullName);
             // The app reads its data through the file service and answers device results on the
             // main thread, as on the phone.
             Forms.Init(null, null);

@@ -1,11 +1,4 @@
-using System;
-using System.IO;
-using System.Linq;
-using System.Threading;
-using AndroidStandIn;
 using ServiceApp.Pages;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace ServiceApp.Tests
@@ -20,27 +13,9 @@ namespace ServiceApp.Tests
         [Fact]
         public void StartWithoutStoredLoginEndsOnLoginPage()
         {
-            var phone = Directory.CreateTempSubdirectory("phone").FullName;
-            Environment.SetEnvironmentVariable("HOME", phone);
-            Environment.CurrentDirectory = phone;
-            var loop = MainThreadLoop.Instance;
-            new Thread(loop.Run) { IsBackground = true }.Start();
-            FormsAppCompatActivity activity = null;
-            loop.Send(_ => activity = AndroidHost.Host.Launch(), null);
+            using var phone = new Phone();
 
-            Page shown = null;
-            for (var until = DateTime.UtcNow.AddSeconds(30); !(shown is LoginPage) && DateTime.UtcNow < until; Thread.Sleep(100))
-            {
-                loop.Send(_ =>
-                {
-                    // The storage permission prompt: Allow.
-                    Screen.OpenDialogs.OfType<Android.App.AlertDialog>().LastOrDefault()?.Buttons.First().PerformClick();
-                    shown = activity.ShownPage;
-                }, null);
-            }
-            loop.Quit();
-
-            Assert.IsType<LoginPage>(shown);
+            phone.WaitFor<LoginPage>(seconds: 30);
         }
     }
 }

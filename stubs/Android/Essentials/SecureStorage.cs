@@ -10,7 +10,7 @@ namespace Xamarin.Essentials
 {
 	public static class SecureStorage
 	{
-		static readonly string filePath = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.UserProfile), ".serviceapp", "securestorage.json");
+		static string filePath => Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.UserProfile), ".serviceapp", "securestorage.json");
 		static readonly object fileLock = new object ();
 
 		public static Task<string> GetAsync (string key)

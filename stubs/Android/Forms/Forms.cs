@@ -138,7 +138,7 @@ namespace Xamarin.Forms.Platform.Android
 	// The app's private files folder, as Forms' image cache uses it.
 	class UserStore : IIsolatedStorageFile
 	{
-		static readonly string root = Path.Combine (AppContext.BaseDirectory, "files", ".forms");
+		static string root => Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.MyDocuments), ".forms");
 
 		static string Full (string path) => Path.Combine (root, path);
 

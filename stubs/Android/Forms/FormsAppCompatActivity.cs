@@ -80,6 +80,13 @@ namespace Xamarin.Forms.Platform.Android
 			application?.SendSleep ();
 		}
 
+		protected override void OnDestroy ()
+		{
+			MessagingCenter.Unsubscribe<Page, AlertArguments> (this, Page.AlertSignalName);
+			MainThreadLoop.Instance.Idle -= ShowPages;
+			base.OnDestroy ();
+		}
+
 		public override void OnBackPressed ()
 		{
 			if (TopPage?.SendBackButtonPressed () == true)

@@ -60,7 +60,7 @@ namespace Xamarin.Forms.Platform.Android
 				});
 				done.Wait ();
 				if (error != null)
-					throw error;
+					System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (error).Throw ();
 			}
 		}
 
@@ -106,10 +106,12 @@ namespace Xamarin.Forms.Platform.Android
 			}
 		}
 
+		// Ends Run; work still pending is dropped, as it is when the app's process ends.
 		public void Quit ()
 		{
 			lock (queue) {
 				quit = true;
+				queue.Clear ();
 				Monitor.PulseAll (queue);
 			}
 		}

@@ -100,9 +100,9 @@ namespace AndroidStandIn
 	static class DeviceStore
 	{
 		static readonly object sync = new object ();
-		static readonly string folder = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.UserProfile), ".android-standin");
-		static readonly string androidIdFile = Path.Combine (folder, "android_id");
-		static readonly string permissionsFile = Path.Combine (folder, "permissions");
+		static string folder => Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.UserProfile), ".android-standin");
+		static string androidIdFile => Path.Combine (folder, "android_id");
+		static string permissionsFile => Path.Combine (folder, "permissions");
 		static string androidId;
 
 		/// <summary>64 random bits as 16 hex digits, made on first use and kept.</summary>
