@@ -567,7 +567,7 @@ namespace BTLibWrapperAndroid
         {
             if (connectedToSelectedPeripheral)
             {
-                lannoNoService.GetNodeInitialOperationDateForNode(Const.ACMERANODE_ADDRESS);
+                lannoNoService.GetNodeInitialOperationDateForNode(nodeId);
             }
             else
             {
@@ -1150,7 +1150,7 @@ namespace BTLibWrapperAndroid
             }
             else
             {
-                DeviceOperationResultListener.DidGetAgpGenericParameterListForNodeFailed(new AcError(AcError.Code.NOT_CONNETED, "Connect to a device first!"));
+                DeviceOperationResultListener.DidEnabledFirmwareUpdateFailed(nodeId, new AcError(AcError.Code.NOT_CONNETED, "Connect to a device first!"));
             }
         }
 
