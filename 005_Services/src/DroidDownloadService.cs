@@ -61,8 +61,8 @@ public class DroidDownloadService : IDroidService.IDownloadService {
     public void AbortAllDownloads()
     {
         downloadManager.SuspendDownload();
-		// Entries are never removed after a download ends, so clearing the map here is what lets
-		// the same file name be queued again.
+		// Entries are removed only when a download completes, so clearing the map here is what lets
+		// the same file name be queued again after an abort.
 		downloadTasks.Clear();
 
 		// The partial file is deleted only when the current task has a cancel callback.
@@ -108,6 +108,8 @@ public class DroidDownloadService : IDroidService.IDownloadService {
     {
 		if (currentDownloadTask != null)
 		{
+			downloadTasks.Remove(currentDownloadTask.FileName);
+
             if(currentDownloadTask.OnDownloadCompleted!=null) currentDownloadTask.OnDownloadCompleted();
 
 			// Cleared so late progress events for the finished file are ignored.
@@ -139,7 +141,7 @@ public class DroidDownloadService : IDroidService.IDownloadService {
 
 	private bool downloadTaskRunning(DownloadTask dt)
 	{
-		// Stays true after a download finishes until AbortAllDownloads clears the map.
+		// Stays true until the download completes or AbortAllDownloads clears the map.
 		return downloadTasks.ContainsKey(dt.FileName);
 	}
 
