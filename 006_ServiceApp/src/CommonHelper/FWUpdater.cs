@@ -152,10 +152,12 @@ namespace CommonHelper
         (failed) =>
         {
           fwUpdateListener.FirmwareUpdateFailed(new AcError(AcError.Code.None, "Update not running anymore?!"));
+          cleanup();
         },
         () =>
         {
           fwUpdateListener.FirmwareUpdateFailed(new AcError(AcError.Code.None, "Update not running anymore?!"));
+          cleanup();
         });
     }
 
@@ -233,6 +235,11 @@ namespace CommonHelper
 
             CancelFirmwareUpdate();
           }
+        }
+        else
+        {
+          this.Log(acError?.Message);
+          CancelFirmwareUpdate();
         }
       }
       else
@@ -416,8 +423,9 @@ namespace CommonHelper
       if (fwUpdateRunning)
       {
         nodeUpdateHelper.FailedToReconnectToDevice();
-        // Only the flag is cleared; listener and pending reconnect stay set, unlike cleanup.
+        // Only the flags are cleared; listener and pending reconnect stay set, unlike cleanup.
         fwUpdateRunning = false;
+        nodeUpdateStarted = false;
       }
       else
       {
