@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using Xamarin.Forms;
 using BTLibAbstractions;
@@ -14,6 +15,7 @@ namespace CommonHelper
     {
         string stringFormat;
         object[] localizedStringsOrParams;
+        PropertyChangedEventHandler weakValueChanged;
 
         /// <summary>
         /// No element of localizedStringsOrParams may be null, because GetType is called on each
@@ -23,6 +25,15 @@ namespace CommonHelper
         {
             this.stringFormat = stringFormat;
             this.localizedStringsOrParams = localizedStringsOrParams;
+            WeakReference<MultiLocaString> weakSelf = new WeakReference<MultiLocaString>(this);
+            weakValueChanged = (sender, e) =>
+            {
+                MultiLocaString target;
+                if (weakSelf.TryGetTarget(out target))
+                {
+                    target.valueChanged(sender, e);
+                }
+            };
             addOrRemoveListener(true);
         }
 
@@ -66,11 +77,11 @@ namespace CommonHelper
                 {
                     if (addListener)
                     {
-                        ((LocalizableString)stringOrParam).PropertyChanged += valueChanged;
+                        ((LocalizableString)stringOrParam).PropertyChanged += weakValueChanged;
                     }
                     else
                     {
-                        ((LocalizableString)stringOrParam).PropertyChanged -= valueChanged;
+                        ((LocalizableString)stringOrParam).PropertyChanged -= weakValueChanged;
                     }
                 }
             }
