@@ -159,7 +159,8 @@ namespace CommonHelper {
 			CreateAndAddUpdatePhaseForNodes(mainNodeInfos, firmwareInfos, translator);
 
 			// Update phase for BLMaster node
-			CreateAndAddUpdatePhaseForNodes(new List<NodeInfo> { nodeInfos[1] },
+			NodeInfo blMasterNodeInfo;
+			CreateAndAddUpdatePhaseForNodes(nodeInfos.TryGetValue(1, out blMasterNodeInfo) ? new List<NodeInfo> { blMasterNodeInfo } : null,
 				firmwareInfos,
 				translator);
 
