@@ -851,9 +851,9 @@ namespace CommonHelper
                 }
                 else
                 {
-                    // A missing file only gets logged. No finish callback is sent, so the task and
-                    // its phase never complete.
+                    // A missing file is logged and the task finishes with an error.
                     this.Log("Firmware file not found at path: " + _nodeFirmware?.FilePath);
+                    CallTaskFinishedError(new AcError(AcError.Code.UNKNOWN_ERROR, "Firmware file not found"));
                 }
             }
             else
