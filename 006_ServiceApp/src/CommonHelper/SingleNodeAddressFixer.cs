@@ -13,6 +13,7 @@ namespace CommonHelper {
 		private const int NODE_OPERATION_TIMEOUT = (int) (2.5 * 1000);
 
 		private int? currentNodeId;
+		private int fixGeneration;
 		private System.Action onSingleNodeFixSuccess;
 		private System.Action onSingleNodeFixUnnecessary;
 		private System.Action onSingleNodeFixFailed;
@@ -52,8 +53,8 @@ namespace CommonHelper {
 		}
 
 		/// <summary>
-		/// Clearing the state makes every step still in the queue stop at its fixRunning check, so
-		/// no callback reaches the caller after a cancel.
+		/// Clearing the state advances the fix generation, so every step still in the queue is
+		/// ignored and no callback reaches the caller after a cancel.
 		/// </summary>
 		public void Cancel() {
 			if (fixRunning) {
@@ -64,6 +65,7 @@ namespace CommonHelper {
 		}
 
 		private void cleanup() {
+			fixGeneration++;
 			currentNodeId = null;
 			onSingleNodeFixSuccess = null;
 			onSingleNodeFixUnnecessary = null;
@@ -75,14 +77,36 @@ namespace CommonHelper {
 		/// </summary>
 		private bool fixRunning => currentNodeId != null;
 
+		private System.Action<object> guardStep(System.Action<object> step) {
+			int generation = fixGeneration;
+			return (object result) => {
+				if (generation == fixGeneration) {
+					step(result);
+				} else {
+					this.Log("called for a finished fix, ignored.");
+				}
+			};
+		}
+
+		private System.Action guardStep(System.Action step) {
+			int generation = fixGeneration;
+			return () => {
+				if (generation == fixGeneration) {
+					step();
+				} else {
+					this.Log("called for a finished fix, ignored.");
+				}
+			};
+		}
+
 		private void getFlashDescriptorForNode(int nodeId) {
 			if (fixRunning) {
 				DeviceOperationQueue.Instance.ExecuteOperation(
 					$"GetFlashDescriptorForNodeId:{nodeId}",
 					() => { ServiceProvider.BluetoothLePlugin.GetFlashDescriptorForNodeId(nodeId); },
-					(object success) => { getFlashDescriptorForNodeSuccess(nodeId); },
-					(object failed) => { getFlashDescriptorForNodeFailed(nodeId); },
-					() => { getFlashDescriptorForNodeFailed(nodeId); },
+					guardStep((object success) => { getFlashDescriptorForNodeSuccess(nodeId); }),
+					guardStep((object failed) => { getFlashDescriptorForNodeFailed(nodeId); }),
+					guardStep(() => { getFlashDescriptorForNodeFailed(nodeId); }),
 					NODE_OPERATION_TIMEOUT,
 					false // Use the same queue as App!!!
 				);
@@ -128,9 +152,9 @@ namespace CommonHelper {
 						// node must use that address and not the old nodeId.
 						ServiceProvider.BluetoothLePlugin.SetDeviceAddressForNode(DEFAULT_BL_MODE_ADDRESS, nodeId);
 					},
-					(object success) => { switchAppModeAndSuccess(); },
-					(object failed) => { abortWithDefaultAdress("failed"); },
-					() => { abortWithDefaultAdress("timeout"); },
+					guardStep((object success) => { switchAppModeAndSuccess(); }),
+					guardStep((object failed) => { abortWithDefaultAdress("failed"); }),
+					guardStep(() => { abortWithDefaultAdress("timeout"); }),
 					NODE_OPERATION_TIMEOUT,
 					false // Use the same queue as App!!!
 				);
@@ -175,9 +199,9 @@ namespace CommonHelper {
 				DeviceOperationQueue.Instance.ExecuteOperation(
 					"SwitchToBootloaderMode",
 					() => { ServiceProvider.BluetoothLePlugin.SwitchToBootloaderMode(nodeId); },
-					onSuccess,
-					onFailed,
-					onTimeout,
+					guardStep(onSuccess),
+					guardStep(onFailed),
+					guardStep(onTimeout),
 					SWITCH_MODE_OPERATION_TIMEOUT,
 					false // Use the same queue as App!!!
 				);
@@ -191,9 +215,9 @@ namespace CommonHelper {
 				DeviceOperationQueue.Instance.ExecuteOperation(
 					"SwitchToAppMode",
 					() => { ServiceProvider.BluetoothLePlugin.SwitchToAppMode(nodeId); },
-					onSuccess,
-					onFailed,
-					onTimeout,
+					guardStep(onSuccess),
+					guardStep(onFailed),
+					guardStep(onTimeout),
 					SWITCH_MODE_OPERATION_TIMEOUT,
 					false // Use the same queue as App!!!
 				);
