@@ -23,18 +23,34 @@ namespace ServiceApp.Backend
 
         public ApiLinksDto Links { get; private set; }
 
+        private Task loginDataLoad;
+        private Task loginDataLoaded => loginDataLoad ?? Task.CompletedTask;
+
         public ServiceAppRestAPI(string baseUrl) : base(baseUrl)
         {
         }
 
         /// <summary>
-        /// async void, so the constructor returns before LoginData is loaded, and LoginData can
-        /// still be null when the first calls arrive.
+        /// async void, so the constructor returns before LoginData is loaded; public calls await
+        /// the load before using LoginData.
         /// </summary>
         protected override async void init()
         {
-            LoginData = await LoginData.Load();
-            Token = AuthToken.DeviceAuthToken;
+            loginDataLoad = loadLoginData();
+            await loginDataLoad;
+        }
+
+        private async Task loadLoginData()
+        {
+            try
+            {
+                LoginData = await LoginData.Load();
+                Token = AuthToken.DeviceAuthToken;
+            }
+            catch (Exception e)
+            {
+                this.Log("Failed to load login data: " + e.Message);
+            }
         }
 
         /// <summary>
@@ -67,6 +83,7 @@ namespace ServiceApp.Backend
         /// </summary>
         public async Task<bool> IsLogoutNecessary()
         {
+            await loginDataLoaded;
             bool logoutNecessary = true;
             if (IsAuthDataValid)
             {
@@ -89,6 +106,7 @@ namespace ServiceApp.Backend
         /// </summary>
         public async Task<bool> Login(LoginData loginData, AuthToken authToken)
         {
+            await loginDataLoaded;
             bool success = false;
             if (loginData != null && loginData.isValid && authToken != null && authToken.isValid)
             {
@@ -154,6 +172,7 @@ namespace ServiceApp.Backend
         /// </summary>
         public async Task<bool> UpdateDynamicLinksIfNecessary()
         {
+            await loginDataLoaded;
             if (!areDynamicLinksValid && IsAuthDataValid)
                 await updateDynamicLinks(LoginData);
 
@@ -205,6 +224,7 @@ namespace ServiceApp.Backend
         /// </summary>
         public async Task<string> GetServiceManualUrl(string deviceName)
         {
+            await loginDataLoaded;
             string url = null;
             if (IsAuthDataValid)
             {
@@ -235,6 +255,7 @@ namespace ServiceApp.Backend
         /// </summary>
         public async Task<T> executeJsonGet<T>(string url, T fallback = default)
         {
+            await loginDataLoaded;
             var res = fallback;
             if (IsAuthDataValid)
                 res = await getJsonAsync(url, LoginData.LoginName, LoginData.Password, fallback);
@@ -247,6 +268,7 @@ namespace ServiceApp.Backend
         /// </summary>
         public async Task<HttpResponseMessage> executeGet(string url)
         {
+            await loginDataLoaded;
             HttpResponseMessage res = null;
             if (IsAuthDataValid)
                 res = await getAsync(url, LoginData.LoginName, LoginData.Password);
