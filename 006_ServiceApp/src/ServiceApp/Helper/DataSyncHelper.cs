@@ -20,6 +20,8 @@ namespace ServiceApp.Helper
         private static readonly FileHelper fileHelper = App.FileHelper;
         private static readonly IFileService fileService = ServiceProvider.FileService;
 
+        private ContentDataDto downloadedServerData;
+
         public async Task<bool> SyncData()
         {
             AcError error = null;
@@ -40,6 +42,9 @@ namespace ServiceApp.Helper
                     // unzipped data is left until the fallback is loaded again.
                     fileHelper.DeleteOldUnzippedData();
                     error = fileHelper.UnzipAppData(downloadedZipPath);
+
+                    if (error == null && downloadedServerData != null)
+                        App.UserPrefs.SaveLastAppDataSyncSuccessTimestamp(downloadedServerData.ContentCreatedDate);
                 }
                 else
                 {
@@ -85,6 +90,7 @@ namespace ServiceApp.Helper
         private async Task<string> downloadAppDataZip()
         {
             string localFilePath = null;
+            downloadedServerData = null;
 
             try
             {
@@ -103,10 +109,9 @@ namespace ServiceApp.Helper
 
                             if (localFilePath != null)
                             {
-                                // The timestamp is saved as soon as the download finishes, before
-                                // unzipping. A later unzip failure will not trigger a resync until
-                                // the server content changes.
-                                App.UserPrefs.SaveLastAppDataSyncSuccessTimestamp(serverData.ContentCreatedDate);
+                                // The server data is kept so the timestamp can be saved once the
+                                // unzip has succeeded.
+                                downloadedServerData = serverData;
                             }
                         }
                         else
