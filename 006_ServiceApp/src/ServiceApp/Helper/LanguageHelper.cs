@@ -176,12 +176,21 @@ namespace ServiceApp.Helper
         }
 
         /// <summary>
-        /// SetActiveLanguage returns early when the code is unchanged, so once a language is set no
-        /// translations are read here. Always returns true.
+        /// When a language is already set, its translations and error texts are read again and
+        /// NOTIFICATION_LANGUAGE_CHANGED is sent; the result tells whether translations were loaded.
+        /// Otherwise the language is set through SetActiveLanguage and true is returned.
         /// </summary>
         public bool ReloadTranslationData()
         {
             // update translations:
+            if (_currentLocaleIdentifier != null)
+            {
+                var loaded = LoadTranslations();
+                AddErrorInfosTranslations(FileHelper.GetFolderForDeviceType(AcDevice.Current.AcDeviceType));
+                MessagingCenter.Send<object>(this, "NOTIFICATION_LANGUAGE_CHANGED");
+                return loaded;
+            }
+
             var catalogLocaIdentifier = Languages.FirstOrDefault(l => l.LanguageCode.Equals(_currentLocaleIdentifier))?.CatalogApiLocaIdentifier;
             SetActiveLanguage(new Language(nameLocaKey: null, languageCode: _currentLocaleIdentifier, catalogApiLocaIdentifier: catalogLocaIdentifier));
 
