@@ -12,8 +12,8 @@ using Helper.Implementations;
 namespace ServiceApp.Helper
 {
     /// <summary>
-    /// Downloads PDFs into a folder meant to hold a single file. Every download first empties the
-    /// target folder.
+    /// Downloads PDFs into a folder meant to hold a single file. Every successful download removes
+    /// the other files from the target folder.
     /// </summary>
     public class PDFHelper
     {
@@ -70,12 +70,12 @@ namespace ServiceApp.Helper
                 return false;
 
             var destFolder = Path.GetDirectoryName(localFilePath);
-            // Old files are deleted before the download starts, so if the download fails the
-            // previous file is already gone.
-            DeleteFilesInFolder(destFolder);
-
+            // Old files are deleted only after the download succeeds, so if the download fails the
+            // previous file is kept.
             var downloadTaskSuccess = await DownloadHelper.CreateDownloadTask(pdfUrl, localFilePath,
                                                                               progressReporter, cancellationToken, headers);
+            if (downloadTaskSuccess)
+                DeleteOtherFilesInFolder(destFolder, localFilePath);
             return downloadTaskSuccess;
         }
 
@@ -94,6 +94,18 @@ namespace ServiceApp.Helper
 
             foreach (var file in files)
                 _fileService.FileDelete(file);
+        }
+
+        private void DeleteOtherFilesInFolder(string folderPath, string keepFilePath)
+        {
+            var keepName = Path.GetFileName(keepFilePath);
+            var files = _fileService.GetFiles(folderPath)?.ToList();
+            if (files == null)
+                return;
+
+            foreach (var file in files)
+                if (!Path.GetFileName(file).Equals(keepName))
+                    _fileService.FileDelete(file);
         }
 
         private static bool IsInternetAvailable => Connectivity.NetworkAccess == NetworkAccess.Internet;
