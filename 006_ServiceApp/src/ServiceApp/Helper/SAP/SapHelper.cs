@@ -18,9 +18,10 @@ namespace ServiceApp.Helper.SAP
 
         private SapAPI _sapApi;
         private int _successfullRequests;
+        private int _expectedRequests;
         /// <summary>
-        /// Number of successful callbacks needed before the device statistics are reset. Each
-        /// upload below that reaches its callback adds one on success.
+        /// Number of successful callbacks needed before the device statistics are reset, plus one
+        /// when error statistics are sent. Each upload below that reaches its callback adds one on success.
         /// </summary>
         private const int REQUEST_COUNT = 8;
 
@@ -86,6 +87,7 @@ namespace ServiceApp.Helper.SAP
                         // Restarts the count for this connect, so successes from an earlier
                         // connect cannot trigger a reset.
                         _successfullRequests = 0;
+                        _expectedRequests = REQUEST_COUNT + (OccuredErrorCodes != null && OccuredErrorCodes.Count > 0 ? 1 : 0);
 
                         bool isSerialEnabled = AppData.Instance.IsSendSerialEnabled(false);
                         // The hash is computed even when the plain serial will be used. Only one
@@ -519,8 +521,8 @@ namespace ServiceApp.Helper.SAP
         }
 
         /// <summary>
-        /// Failures are ignored rather than counted. The reset runs as soon as the success count
-        /// reaches REQUEST_COUNT, whichever steps those successes came from.
+        /// Failures are ignored rather than counted. The reset runs once, when the success count
+        /// reaches the number of uploads expected for this connect.
         /// </summary>
         private void IncrementSuccessCounterAndResetStatisticsIfPossible(bool isSuccess)
         {
@@ -529,8 +531,7 @@ namespace ServiceApp.Helper.SAP
                 return;
             }
 
-            _successfullRequests++;
-            if (_successfullRequests >= REQUEST_COUNT)
+            if (System.Threading.Interlocked.Increment(ref _successfullRequests) == _expectedRequests)
             {
                 // Clears the statistics on the device itself. The outcome is only logged.
                 AcDevice.Current.ResetExtendedStatistics(() =>
