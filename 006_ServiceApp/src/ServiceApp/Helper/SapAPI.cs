@@ -15,8 +15,8 @@ namespace ServiceApp.Helper
 {
     /// <summary>
     /// Posts JSON records to the backend, either singly or as an OData $batch. Results go through
-    /// CallActionOnMainThread. When an exception is caught, the error is only logged and the
-    /// callback is never invoked, so callers must not wait on it.
+    /// CallActionOnMainThread. When an exception is caught, the error is logged and, except while
+    /// reading a batch response, the callback is never invoked, so callers must not wait on it.
     /// </summary>
     public class SapAPI
     {
@@ -134,7 +134,8 @@ namespace ServiceApp.Helper
                 post.Headers["X-Requested-With"] = "X";
 
                 // The body is written in the stream callback and the response is read in a second
-                // callback. Exceptions in either are logged only.
+                // callback. Exceptions in the stream callback are logged only; in the response
+                // callback they are logged and reported as false.
                 post.BeginGetRequestStream(result => { GetRequestStreamCallback(result, body, onBatchFinished); }, post);
             }
             catch (Exception e)
@@ -182,6 +183,7 @@ namespace ServiceApp.Helper
             catch (Exception e)
             {
                 this.Log("GetResponseCallback: Batch-Post-Failed: " + e.Message);
+                onBatchFinished.CallActionOnMainThread(false);
             }
         }
 
