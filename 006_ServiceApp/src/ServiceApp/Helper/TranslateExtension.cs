@@ -11,7 +11,7 @@ namespace ServiceApp.Helper
     [ContentProperty (nameof(Text))]
     class TranslateExtension : IMarkupExtension
     {
-        public string Text { get; private set; }
+        public string Text { get; set; }
 
         public object ProvideValue(IServiceProvider serviceProvider)
         {
