@@ -276,7 +276,7 @@ namespace ServiceApp.Model
                 else
                 {
                     this.Log("called but device already connected or connect pending.");
-                    callOnConnectFailed(new AcError(AcError.Code.CONNECT, "Connect() called but device not yet initialized... Check your code!"));
+                    MethodUtils.CallActionOnSameThread(onConnectFailed, new AcError(AcError.Code.CONNECT, "Connect() called but device already connected or connect pending."));
                 }
             }
             else
@@ -475,23 +475,23 @@ namespace ServiceApp.Model
 
         /// <summary>
         /// Node 15 is skipped for every model except the one checked here. The completion step
-        /// hangs only on the last index, so it must stay the last operation queued. Earlier nodes
+        /// hangs only on the last id that is not skipped, so it must stay the last operation queued. Earlier nodes
         /// that fail keep their placeholder or earlier entry.
         /// </summary>
         void GetNodeInfos(int[] nodeIds)
         {
+            int lastIndex = Array.FindLastIndex(nodeIds, id => IsAcSelaComfort || id != 15);
             for (int i = 0; i < nodeIds.Length; i++)
             {
                 int nodeID = nodeIds[i];
-                // When the last id is 15 on another model, it is skipped. In that case no node
-                // request carries the completion callbacks, and the chain does not move on from
-                // here.
+                // On another model id 15 is skipped, and the completion callbacks go with the
+                // last id that is kept.
                 if (!IsAcSelaComfort && nodeID == 15)
                     continue;
 
                 // Only the last node's success or failure moves the chain on to the SAP and
                 // timestamp reads.
-                if (i == nodeIds.Length - 1) // last element
+                if (i == lastIndex) // last element
                 {
                     GetNodeInfoForId(nodeID, obj =>
                     {
@@ -1435,7 +1435,7 @@ namespace ServiceApp.Model
         {
             _backup.GenericParameters = new GenericParameters();
             // A failed read sets GenericParameters to null. The second block for that model then
-            // writes into null.
+            // leaves it null.
             DeviceStateAPI.GetGenericParameters(Const.DeviceMaintenanceGenericParams, gp =>
             {
                 _backup.GenericParameters.UnpostedShowerCycles = gp.UnpostedShowerCycles;
@@ -1461,6 +1461,8 @@ namespace ServiceApp.Model
             {
                 DeviceStateAPI.GetGenericParameters(Const.TIME_BLOCKS_SET, gp =>
                 {
+                    if (_backup.GenericParameters == null)
+                        return;
                     _backup.GenericParameters.LocalAppTime = gp.LocalAppTime;
                     _backup.GenericParameters.DailyLightBlock1StartTime = gp.DailyLightBlock1StartTime;
                     _backup.GenericParameters.DailyLightBlock1StopTime = gp.DailyLightBlock1StopTime;
@@ -1594,7 +1596,7 @@ namespace ServiceApp.Model
                     FilterChangeStatistic?.RefreshFromGenericParameters(backup.GenericParameters);
                 }, () => IncrementErrorCounter("sendFirstGenericParamsPart"));
 
-                if (IsAcSelaComfort)
+                if (IsAcSelaComfort && backup.GenericParameters != null)
                 {
                     SendSecondGenericParamsPart(backup.GenericParameters, () => { }, () =>
                         IncrementErrorCounter("sendSecondGenericParamsPart"));
