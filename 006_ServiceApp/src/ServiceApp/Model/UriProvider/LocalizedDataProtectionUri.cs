@@ -45,8 +45,8 @@ namespace ServiceApp.Model.UriProvider
         {
             get
             {
-                // No null check on MarketData here, unlike the imprint link.
-                return CreateUriOrFallback(MarketData.DataProtectionUrl);
+                // Missing MarketData gives the fallback, like the imprint link.
+                return CreateUriOrFallback(MarketData?.DataProtectionUrl);
             }
         }
     }
@@ -72,7 +72,7 @@ namespace ServiceApp.Model.UriProvider
         {
             get
             {
-                return CreateUriOrFallback(MarketData.TermsOfUseUrl);
+                return CreateUriOrFallback(MarketData?.TermsOfUseUrl);
             }
         }
     }
