@@ -193,6 +193,7 @@ namespace ServiceApp.Pages.ConnectScreens
 
         private async void CancelClicked(object sender, EventArgs e)
         {
+            _stoppedScanManually = true;
             DeviceScanHelper.Instance.StopScan();
             await NavigationHelper.Instance.InsertBeforeAndPopAsync(Navigation, new ConnectStep1(), this);
         }
