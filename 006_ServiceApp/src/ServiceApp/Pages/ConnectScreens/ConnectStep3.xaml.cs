@@ -22,6 +22,7 @@ namespace ServiceApp.Pages.ConnectScreens
 
 		private bool scanRunning;
 		private bool isFirstProgress = true;
+		private bool cancelled;
 
 		public ConnectStep3()
 		{
@@ -103,6 +104,7 @@ namespace ServiceApp.Pages.ConnectScreens
 
 		async void CancelClicked(object sender, EventArgs e)
 		{
+			cancelled = true;
             ButtonAnimatedImage.Animate = false;
             // Puts step 1 beneath this page and then pops, so the user is back at the start of the
             // flow.
@@ -122,7 +124,7 @@ namespace ServiceApp.Pages.ConnectScreens
 		private void startScan()
 		{
 			// A second Pair tap within the delay or during a scan must not start a parallel scan.
-			if (!scanRunning)
+			if (!scanRunning && !cancelled)
 			{
 				scanRunning = true;
 				DeviceScanHelper.Instance.ScanForDevices(SCAN_DURATION_MILLIS, true, this);
@@ -141,6 +143,11 @@ namespace ServiceApp.Pages.ConnectScreens
 			// Clear the flag before branching so that another Pair tap can start a new scan,
 			// whatever the outcome.
 			scanRunning = false;
+
+			if (cancelled)
+			{
+				return;
+			}
 
 			if (DeviceScanHelper.Instance.FoundDevices.Count > 0)
 			{
@@ -174,6 +181,10 @@ namespace ServiceApp.Pages.ConnectScreens
 			this.LogMethodCall();
 
 			scanRunning = false;
+			if (cancelled)
+			{
+				return;
+			}
 			ServiceProvider.Hud.Dismiss();
 			DisplayAlert(Loca["error_title"].Value,
                          Loca["error_enable_bt"].Value,
@@ -184,6 +195,10 @@ namespace ServiceApp.Pages.ConnectScreens
 		{
 			this.LogMethodCall();
 
+			if (cancelled)
+			{
+				return;
+			}
 			connectFailed();
 		}
 		#endregion //Scanning
