@@ -101,7 +101,7 @@ namespace ServiceApp.Pages
                 }
 
                 var downloadSuccessful = await _pdfHelper.UpdatePdfIfNecessary(documentUrl, CurrentDocumentStandardFilePath, _cancellationSource.Token, this);
-                if (downloadSuccessful)
+                if (downloadSuccessful || _cancellationSource.IsCancellationRequested)
                 {
                     LoadPdfFromUri(CurrentDocumentStandardFilePath);
                 }
@@ -301,9 +301,13 @@ namespace ServiceApp.Pages
                 Device.BeginInvokeOnMainThread(() =>
                  {
                      var progressInPercent = progress * 100;
-                     // This Cancel aborts all downloads through the download service rather than
-                     // cancelling this page's token.
-                     showProgressHudOnUIThread(string.Format(Loca["download_progress"].Value, $"{progressInPercent:F0}"), progress, "button_cancel", () => ServiceProvider.DownloadService.AbortAllDownloads());
+                     // This Cancel cancels this page's token and also aborts all downloads through
+                     // the download service.
+                     showProgressHudOnUIThread(string.Format(Loca["download_progress"].Value, $"{progressInPercent:F0}"), progress, "button_cancel", () =>
+                     {
+                         _cancellationSource.Cancel();
+                         ServiceProvider.DownloadService.AbortAllDownloads();
+                     });
                  });
 
                 // Only updated when the HUD redraws, so small steps add up until together they
