@@ -95,6 +95,10 @@ namespace ServiceApp.Pages.InstructionAndUsage
                     }
                 }
             }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() => hideProgressHud());
+            }
         }
 
         void DownloadCanceled()
@@ -156,6 +160,7 @@ namespace ServiceApp.Pages.InstructionAndUsage
                 float progressInPercent = (progress * 100);
                 showProgressHudOnUIThread(string.Format(Loca["download_progress"].Value, $"{progressInPercent:F0}"), progress, "button_cancel",
                 () => {
+                    _cancellationTokenSource.Cancel();
                     CommonHelper.ServiceProvider.DownloadService.AbortAllDownloads();
                 });
             });
