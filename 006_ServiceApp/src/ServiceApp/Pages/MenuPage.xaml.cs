@@ -21,8 +21,8 @@ namespace ServiceApp.Pages
         private bool _oldIsConnectedState;
 
         /// <summary>
-        /// _oldIsConnectedState starts false. A page created while a device is already connected
-        /// still shows the connected menu, because LoadMenu reads the live state directly.
+        /// LoadMenu records the live state in _oldIsConnectedState, so a page created while a device
+        /// is already connected shows the connected menu and still notices a later disconnect.
         /// </summary>
         public MenuPage()
         {
@@ -92,7 +92,8 @@ namespace ServiceApp.Pages
             DestroyOldMenuItems(_menuItems);
             DestroyOldMenuItems(_staticMenuItems);
 
-            _menuItems = AcDevice.Current.IsConnected ? ConnectedMenuListItems : DisconnectedMenuListItems;
+            _oldIsConnectedState = AcDevice.Current.IsConnected;
+            _menuItems = _oldIsConnectedState ? ConnectedMenuListItems : DisconnectedMenuListItems;
             _staticMenuItems = StaticMenuListItems;
 
             BuildMenu(_menuItems, MenuList);
