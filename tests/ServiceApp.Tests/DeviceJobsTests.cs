@@ -202,6 +202,7 @@ namespace ServiceApp.Tests
             {
                 ["SetDeviceIdentification"] = (l, e) => l.SetDeviceIdentificationFailed(e),
                 ["UploadFirmware"] = (l, e) => l.FirmwareUploadFailed(e),
+                ["SetDeviceRegistrationLevel"] = (l, e) => l.SetDeviceRegistrationLevelFailed(e),
             };
 
             protected override object Invoke(MethodInfo method, object[] args)
@@ -266,6 +267,13 @@ namespace ServiceApp.Tests
             DeviceJobsTests.WaitForAlert(phone, "The software update failed. Please try again.");
             phone.Tap("OK");
             Assert.Contains("] (Start update)", phone.Text);
+
+            // A level the device refuses leaves the tick on the device's level.
+            DeviceJobsTests.Menu(phone, "Set registration level");
+            phone.WaitUntil(() => phone.Text.Contains("Unregistered  image: ic_selected.png"));
+            phone.Tap("Registered (public)");
+            phone.WaitUntil(() => phone.Text.Contains("Unregistered  image: ic_selected.png"));
+            Assert.DoesNotContain("Registered (public)  image: ic_selected.png", phone.Text);
 
             DeviceJobsTests.Menu(phone, "Backup");
             phone.Tap("Start backup");

@@ -73,12 +73,12 @@ namespace ServiceApp.Pages.RegistrationLevel
                 return;
             }
 
-            UnselectAll();
-            selectedRegistrationLevel.IsSelected = true;
-
             // The tapped row index is sent as the level, relying on the list order matching the
             // device's numbering.
             SetDeviceRegistrationLevel(e.SelectedItemIndex);
+
+            UnselectAll();
+            selectedRegistrationLevel.IsSelected = true;
         }
 
         private void UnselectAll()
@@ -105,9 +105,9 @@ namespace ServiceApp.Pages.RegistrationLevel
                 {
                     var error = (AcError) failedResult;
                     this.Log(error?.Message);
-                    // A failed read completes with 0, so the page then marks "unregistered" as
-                    // selected rather than leaving nothing selected.
-                    tcs.SetResult(0);
+                    // A failed read completes with -1, so the page leaves nothing selected and the
+                    // list stays read-only.
+                    tcs.SetResult(-1);
                 }
                 , null
                 , 10000
@@ -119,6 +119,7 @@ namespace ServiceApp.Pages.RegistrationLevel
 
         private void SetDeviceRegistrationLevel(int registrationLevel)
         {
+            SelectableRegistrationLevel previousLevel = RegistrationLevels.FirstOrDefault(item => item.IsSelected);
             DeviceOperationQueue.Instance.ExecuteOperation("SetDeviceRegistrationLevel"
                 , () => { ServiceProvider.BluetoothLePlugin.SetDeviceRegistrationLevel(registrationLevel); }
                 , (object successResult) => {  }
@@ -126,6 +127,15 @@ namespace ServiceApp.Pages.RegistrationLevel
                 {
                     var error = (AcError) failedResult;
                     this.Log(error?.Message);
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        if (previousLevel == null)
+                        {
+                            return;
+                        }
+                        UnselectAll();
+                        previousLevel.IsSelected = true;
+                    });
                 }
                 , null
                 , 10000
