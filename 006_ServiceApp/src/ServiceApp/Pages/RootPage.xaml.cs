@@ -70,8 +70,9 @@ namespace ServiceApp.Pages
                 await NavigateToPage(arg);
             });
 
-            MessagingCenter.Subscribe<IndicationView, Page>(this, "NOTIFICATION_PUSH_PAGE_TO_ROOT", async (sender, arg) => {
-                await NavigateToPage(arg);
+            MessagingCenter.Subscribe<IndicationView, Page>(this, "NOTIFICATION_PUSH_PAGE_TO_ROOT", (sender, arg) => {
+                PushPageToRoot(arg);
+                IsPresented = false;
             });
 
             SubscribeToAppState();
