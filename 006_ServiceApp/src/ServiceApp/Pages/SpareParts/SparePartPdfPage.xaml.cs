@@ -132,6 +132,7 @@ namespace ServiceApp.Pages.SpareParts
 				showProgressHudOnUIThread(string.Format(Loca["download_progress"].Value, percentageText), progress, "button_cancel",
 					() =>
 					{
+						_cancellationSource.Cancel();
 						ServiceProvider.DownloadService.AbortAllDownloads();
 					});
 			});
