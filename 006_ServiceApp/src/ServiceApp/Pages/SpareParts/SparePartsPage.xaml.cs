@@ -69,20 +69,31 @@ namespace ServiceApp.Pages.SpareParts
             }
 
             // Each product entry is listed, followed by those of its articles whose type is "SPT".
-            foreach (var spareParts in productInfo.SpareParts.List)
+            var sparePartsLoaded = new TaskCompletionSource<bool>();
+            Device.BeginInvokeOnMainThread(() =>
             {
-                SparePartInfos.Add(new SparePartInfo(spareParts.Key, spareParts.Name));
-                if (spareParts.SparePartArticles?.SparePartArticlesList != null
-                    && spareParts.SparePartArticles.SparePartArticlesList.Length > 0)
+                try
                 {
-                    foreach (var article in spareParts.SparePartArticles.SparePartArticlesList)
+                    foreach (var spareParts in productInfo.SpareParts.List)
                     {
-                        if( "SPT".Equals(article.Type) )
-                            SparePartInfos.Add(new SparePartInfo(article.Key, article.Name));
+                        SparePartInfos.Add(new SparePartInfo(spareParts.Key, spareParts.Name));
+                        if (spareParts.SparePartArticles?.SparePartArticlesList != null
+                            && spareParts.SparePartArticles.SparePartArticlesList.Length > 0)
+                        {
+                            foreach (var article in spareParts.SparePartArticles.SparePartArticlesList)
+                            {
+                                if( "SPT".Equals(article.Type) )
+                                    SparePartInfos.Add(new SparePartInfo(article.Key, article.Name));
+                            }
+                        }
                     }
                 }
-                    
-            }
+                finally
+                {
+                    sparePartsLoaded.SetResult(true);
+                }
+            });
+            await sparePartsLoaded.Task;
 
             Device.BeginInvokeOnMainThread(() =>
             {
@@ -200,9 +211,10 @@ namespace ServiceApp.Pages.SpareParts
 
             Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
                 float percent = progress * 100;
-                // The cancel button here aborts through the download service, while the button set
-                // before the first report cancels the page's token.
+                // The cancel button here aborts through the download service and, like the button
+                // set before the first report, cancels the page's token.
                 this.showProgressHudOnUIThread(string.Format(Loca["download_progress"].Value, string.Format("{0:F0}", percent)), progress, "button_cancel", () => {
+                    _cancellationSource.Cancel();
                     CommonHelper.ServiceProvider.DownloadService.AbortAllDownloads();
                 });
             });
