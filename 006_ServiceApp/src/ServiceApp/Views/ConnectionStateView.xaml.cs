@@ -27,6 +27,8 @@ namespace ServiceApp.Views
             MessagingCenter.Subscribe<System.Object>(this, "NOTIFICATION_DEVICE_CONNECTION_STATE_CHANGED", (obj) => {
                 deviceConnectionStateChanged();
             });
+
+            deviceConnectionStateChanged();
         }
 
         ~ConnectionStateView()
