@@ -1,116 +1,77 @@
-using System;
 using Android.Runtime;
 
 namespace Com.Weltavia.Cymenex.Bleapi.Blemanager
 {
-	/// <summary>
-	/// The Java interface's constants are exposed on this class. Each group of codes is scoped to
-	/// one operation, and the same number means different things across groups. For example, 2 is
-	/// BleCloseAlreadyClosed, BleDiscoverServicesNotConnected, BleInitResultAdapterUnavailable and
-	/// BleScanWrongUuid. In the result groups, 0 always means success, and in the write-type pair
-	/// it means no response. These are const, so their values are compiled into callers. A change
-	/// on the Java side needs callers rebuilt as well as this binding.
-	/// </summary>
-	[global::Android.Runtime.Register ("com/weltavia/cymenex/bleapi/blemanager/IBleAbstraction", DoNotGenerateAcw=true)]
-	public abstract class BleAbstraction : global::Java.Lang.Object {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']"
+	[global::Android.Runtime.Register ("com/weltavia/cymenex/bleapi/blemanager/IBleAbstraction", "", "Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker")]
+	public interface IBleAbstraction : global::Android.Runtime.IJavaObject {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='addConnectedDeviceEventsListener' and count(parameter)=1 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.IBleAbstractionConnectedDeviceEventsListener']]"
+		[Register ("addConnectedDeviceEventsListener", "(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstractionConnectedDeviceEventsListener;)V", "GetAddConnectedDeviceEventsListener_Lcom_weltavia_cymenex_bleapi_blemanager_IBleAbstractionConnectedDeviceEventsListener_Handler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void AddConnectedDeviceEventsListener (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionConnectedDeviceEventsListener? p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='ABSBLE_WRITE_TYPE_NO_RESPONSE']"
-		[Register ("ABSBLE_WRITE_TYPE_NO_RESPONSE")]
-		public const int AbsbleWriteTypeNoResponse = (int) 0;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='addScanEventsListener' and count(parameter)=1 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.IBleAbstractionScanEventsListener']]"
+		[Register ("addScanEventsListener", "(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstractionScanEventsListener;)V", "GetAddScanEventsListener_Lcom_weltavia_cymenex_bleapi_blemanager_IBleAbstractionScanEventsListener_Handler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void AddScanEventsListener (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionScanEventsListener? p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='ABSBLE_WRITE_TYPE_RESPONSE']"
-		[Register ("ABSBLE_WRITE_TYPE_RESPONSE")]
-		public const int AbsbleWriteTypeResponse = (int) 1;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='close' and count(parameter)=0]"
+		[Register ("close", "()I", "GetCloseHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		int Close ();
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_CLOSE_ALREADY_CLOSED']"
-		[Register ("BLE_CLOSE_ALREADY_CLOSED")]
-		public const int BleCloseAlreadyClosed = (int) 2;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='connect' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("connect", "(Ljava/lang/String;)Z", "GetConnect_Ljava_lang_String_Handler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		bool Connect (string? p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_CLOSE_OK']"
-		[Register ("BLE_CLOSE_OK")]
-		public const int BleCloseOk = (int) 0;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='disconnect' and count(parameter)=0]"
+		[Register ("disconnect", "()V", "GetDisconnectHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void Disconnect ();
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_CLOSE_STILL_CONNECTED']"
-		[Register ("BLE_CLOSE_STILL_CONNECTED")]
-		public const int BleCloseStillConnected = (int) 1;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='discoverServices' and count(parameter)=0]"
+		[Register ("discoverServices", "()I", "GetDiscoverServicesHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		int DiscoverServices ();
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_DISCOVER_SERVICES_ERROR']"
-		[Register ("BLE_DISCOVER_SERVICES_ERROR")]
-		public const int BleDiscoverServicesError = (int) 3;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='init' and count(parameter)=0]"
+		[Register ("init", "()I", "GetInitHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		int Init ();
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_DISCOVER_SERVICES_NOT_CONNECTED']"
-		[Register ("BLE_DISCOVER_SERVICES_NOT_CONNECTED")]
-		public const int BleDiscoverServicesNotConnected = (int) 2;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='optimizeConnection' and count(parameter)=0]"
+		[Register ("optimizeConnection", "()V", "GetOptimizeConnectionHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void OptimizeConnection ();
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_DISCOVER_SERVICES_NOT_INITED']"
-		[Register ("BLE_DISCOVER_SERVICES_NOT_INITED")]
-		public const int BleDiscoverServicesNotInited = (int) 1;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='readCharacteristic' and count(parameter)=1 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.BleAbstractionCharacteristic']]"
+		[Register ("readCharacteristic", "(Lcom/weltavia/cymenex/bleapi/blemanager/BleAbstractionCharacteristic;)V", "GetReadCharacteristic_Lcom_weltavia_cymenex_bleapi_blemanager_BleAbstractionCharacteristic_Handler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void ReadCharacteristic (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.BleAbstractionCharacteristic? p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_DISCOVER_SERVICES_OK']"
-		[Register ("BLE_DISCOVER_SERVICES_OK")]
-		public const int BleDiscoverServicesOk = (int) 0;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='removeConnectedDeviceEventsListener' and count(parameter)=1 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.IBleAbstractionConnectedDeviceEventsListener']]"
+		[Register ("removeConnectedDeviceEventsListener", "(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstractionConnectedDeviceEventsListener;)V", "GetRemoveConnectedDeviceEventsListener_Lcom_weltavia_cymenex_bleapi_blemanager_IBleAbstractionConnectedDeviceEventsListener_Handler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void RemoveConnectedDeviceEventsListener (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionConnectedDeviceEventsListener? p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_INIT_RESULT_ADAPTER_DISABLED']"
-		[Register ("BLE_INIT_RESULT_ADAPTER_DISABLED")]
-		public const int BleInitResultAdapterDisabled = (int) 3;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='removeScanEventsListener' and count(parameter)=1 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.IBleAbstractionScanEventsListener']]"
+		[Register ("removeScanEventsListener", "(Lcom/weltavia/cymenex/bleapi/blemanager/IBleAbstractionScanEventsListener;)V", "GetRemoveScanEventsListener_Lcom_weltavia_cymenex_bleapi_blemanager_IBleAbstractionScanEventsListener_Handler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void RemoveScanEventsListener (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionScanEventsListener? p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_INIT_RESULT_ADAPTER_UNAVAILABLE']"
-		[Register ("BLE_INIT_RESULT_ADAPTER_UNAVAILABLE")]
-		public const int BleInitResultAdapterUnavailable = (int) 2;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='setCharacteristicNotification' and count(parameter)=2 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.BleAbstractionCharacteristic'] and parameter[2][@type='boolean']]"
+		[Register ("setCharacteristicNotification", "(Lcom/weltavia/cymenex/bleapi/blemanager/BleAbstractionCharacteristic;Z)Z", "GetSetCharacteristicNotification_Lcom_weltavia_cymenex_bleapi_blemanager_BleAbstractionCharacteristic_ZHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		bool SetCharacteristicNotification (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.BleAbstractionCharacteristic? p0, bool p1);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_INIT_RESULT_SERVICE_UNAVAILABLE']"
-		[Register ("BLE_INIT_RESULT_SERVICE_UNAVAILABLE")]
-		public const int BleInitResultServiceUnavailable = (int) 1;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='startScan' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("startScan", "(J)I", "GetStartScan_JHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		int StartScan (long p0);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_INIT_RESULT_SUCCESS']"
-		[Register ("BLE_INIT_RESULT_SUCCESS")]
-		public const int BleInitResultSuccess = (int) 0;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='startScan' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='long']]"
+		[Register ("startScan", "(Ljava/lang/String;J)I", "GetStartScan_Ljava_lang_String_JHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		int StartScan (string? p0, long p1);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_SCAN_ALREADY_ACTIVE']"
-		[Register ("BLE_SCAN_ALREADY_ACTIVE")]
-		public const int BleScanAlreadyActive = (int) 5;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='stopScan' and count(parameter)=0]"
+		[Register ("stopScan", "()I", "GetStopScanHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		int StopScan ();
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_SCAN_NOT_AVAILABLE']"
-		[Register ("BLE_SCAN_NOT_AVAILABLE")]
-		public const int BleScanNotAvailable = (int) 4;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='writeCharacteristic' and count(parameter)=3 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.BleAbstractionCharacteristic'] and parameter[2][@type='byte[]'] and parameter[3][@type='int']]"
+		[Register ("writeCharacteristic", "(Lcom/weltavia/cymenex/bleapi/blemanager/BleAbstractionCharacteristic;[BI)V", "GetWriteCharacteristic_Lcom_weltavia_cymenex_bleapi_blemanager_BleAbstractionCharacteristic_arrayBIHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void WriteCharacteristic (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.BleAbstractionCharacteristic? p0, byte[]? p1, int p2);
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_SCAN_NOT_INITED']"
-		[Register ("BLE_SCAN_NOT_INITED")]
-		public const int BleScanNotInited = (int) 1;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_SCAN_OK']"
-		[Register ("BLE_SCAN_OK")]
-		public const int BleScanOk = (int) 0;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_SCAN_REQ_ERROR']"
-		[Register ("BLE_SCAN_REQ_ERROR")]
-		public const int BleScanReqError = (int) 3;
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/class[@name='IBleAbstraction']/field[@name='BLE_SCAN_WRONG_UUID']"
-		[Register ("BLE_SCAN_WRONG_UUID")]
-		public const int BleScanWrongUuid = (int) 2;
-
-		/// <summary>
-		/// Internal constructor: nothing outside this assembly can create or subclass it, and it
-		/// carries only constants.
-		/// </summary>
-		internal BleAbstraction () {}
-	}
-
-	/// <summary>
-	/// Marked obsolete with error set to true, so any use of this old name fails to compile with a
-	/// message pointing to BleAbstraction.
-	/// </summary>
-	[global::Android.Runtime.Register ("com/weltavia/cymenex/bleapi/blemanager/IBleAbstraction", DoNotGenerateAcw=true)]
-	[global::System.Obsolete ("Use the 'BleAbstraction' type. This type will be removed in a future release.", true)]
-	public abstract class BleAbstractionConsts : BleAbstraction {
-		/// <summary>
-		/// Private constructor, so this type can never be created.
-		/// </summary>
-		BleAbstractionConsts ()
-			: base ()
-		{
-		}
-
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.weltavia.cymenex.bleapi.blemanager']/interface[@name='IBleAbstraction']/method[@name='writeDescriptor' and count(parameter)=2 and parameter[1][@type='com.weltavia.cymenex.bleapi.blemanager.BleAbstractionDescriptor'] and parameter[2][@type='byte[]']]"
+		[Register ("writeDescriptor", "(Lcom/weltavia/cymenex/bleapi/blemanager/BleAbstractionDescriptor;[B)V", "GetWriteDescriptor_Lcom_weltavia_cymenex_bleapi_blemanager_BleAbstractionDescriptor_arrayBHandler:Com.Weltavia.Cymenex.Bleapi.Blemanager.IBleAbstractionInvoker, ElvoVioAndroidBLE")]
+		void WriteDescriptor (global::Com.Weltavia.Cymenex.Bleapi.Blemanager.BleAbstractionDescriptor? p0, byte[]? p1);
 	}
 }
