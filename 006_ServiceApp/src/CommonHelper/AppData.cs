@@ -287,9 +287,9 @@ namespace CommonHelper
         /// The stored and active profiles use separate keys, so saving one leaves the other
         /// unchanged.
         /// </summary>
-        public void SaveStoredProfileSettings(ProfileSettingValues activeProfileSettings)
+        public void SaveStoredProfileSettings(ProfileSettingValues storedProfileSettings)
         {
-            mStorageHelper.AddOrReplace(DEVICE_STORED_PROFILE_SETTINGS, activeProfileSettings, saveImmediate: true);
+            mStorageHelper.AddOrReplace(DEVICE_STORED_PROFILE_SETTINGS, storedProfileSettings, saveImmediate: true);
         }
 
         /// <summary>

@@ -468,10 +468,10 @@ namespace CommonHelper
       
       // The remaining minutes count down from 60. After 25 minutes 35 remain; once the result is 0
       // or less, descaling ends.
-      long x = DEMO_DESCALING_DURATION_IN_MINUTES - (long)diff.TotalMinutes;
-      if (x > 0)
+      long remainingMinutes = DEMO_DESCALING_DURATION_IN_MINUTES - (long)diff.TotalMinutes;
+      if (remainingMinutes > 0)
       {
-        this.mSystemParams.DescalingDurationInMinutes = x;
+        this.mSystemParams.DescalingDurationInMinutes = remainingMinutes;
         return;
       }
 
@@ -481,10 +481,10 @@ namespace CommonHelper
 
     private void updateActiveState()
     {
-      var secondsSinceInit = DateTime.Now - this.rawDeviceStateCreationTime;
+      var timeSinceInit = DateTime.Now - this.rawDeviceStateCreationTime;
       // TimeSpan.Seconds is only the seconds part, from 0 to 59, not the total. A gap of 1 minute
       // and 1 second gives 1, which is not greater than 1, so the toggle waits.
-      if (secondsSinceInit.Seconds > DELAY_TO_USER_SITTING_SECONDS)
+      if (timeSinceInit.Seconds > DELAY_TO_USER_SITTING_SECONDS)
       {
         // Because the constant is false, this always sets true rather than toggling back and
         // forth.

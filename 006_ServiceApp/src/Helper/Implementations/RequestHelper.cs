@@ -16,7 +16,7 @@ namespace Helper.Implementations
   /// </summary>
   public class RequestHelper : IRequestHelper
   {
-    private const int Timeout = 10000;
+    private const int TimeoutMillis = 10000;
 
     /// <summary>
     /// Returns null on a failed status, a null response or any exception.
@@ -183,7 +183,7 @@ namespace Helper.Implementations
     {
       return new HttpClient
       {
-        Timeout = TimeSpan.FromMilliseconds(Timeout)
+        Timeout = TimeSpan.FromMilliseconds(TimeoutMillis)
       };
     }
   }
