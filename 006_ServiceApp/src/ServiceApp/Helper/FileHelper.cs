@@ -35,7 +35,7 @@ namespace ServiceApp.Helper
         {
             this.LogMethodCall();
 
-            LocalisationDictionary helpStringDictionary = new LocalisationDictionary();
+            LocalisationDictionary translations = new LocalisationDictionary();
 
             var fileName = locale + ".json";
             var filePath = localPathForFileInUnzippedFolder("loca", fileName);
@@ -45,7 +45,7 @@ namespace ServiceApp.Helper
                 using (JsonTextReader reader = ReadJsonFile(filePath))
                 {
                     var serializer = new JsonSerializer();
-                    helpStringDictionary = serializer.Deserialize<LocalisationDictionary>(reader);
+                    translations = serializer.Deserialize<LocalisationDictionary>(reader);
                 }
             }
             else
@@ -53,7 +53,7 @@ namespace ServiceApp.Helper
                 this.Log("Fatal! Did not find " + filePath);
             }
 
-            return helpStringDictionary;
+            return translations;
         }
 
         /// <summary>
@@ -121,13 +121,13 @@ namespace ServiceApp.Helper
                 fileName = "en.json";
             }
 
-            var helpStringFileName = Path.Combine(deviceSpecificFolder, "loca", fileName);
+            var translationFileName = Path.Combine(deviceSpecificFolder, "loca", fileName);
 
-            var helpStringFilePath = localPathForFileInUnzippedFolder("errorinfo", helpStringFileName);
+            var translationFilePath = localPathForFileInUnzippedFolder("errorinfo", translationFileName);
 
-            if (_fileService.FileExists(helpStringFilePath))
+            if (_fileService.FileExists(translationFilePath))
             {
-                using (JsonTextReader reader = ReadJsonFile(helpStringFilePath))
+                using (JsonTextReader reader = ReadJsonFile(translationFilePath))
                 {
                     var serializer = new JsonSerializer();
                     errorInfosTranslations = serializer.Deserialize<LocalisationDictionary>(reader);
@@ -135,7 +135,7 @@ namespace ServiceApp.Helper
             }
             else
             {
-                this.Log("Fatal! Did not find " + helpStringFilePath);
+                this.Log("Fatal! Did not find " + translationFilePath);
             }
 
             return errorInfosTranslations;

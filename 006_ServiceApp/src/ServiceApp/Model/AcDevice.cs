@@ -203,8 +203,8 @@ namespace ServiceApp.Model
                 bool ret = false;
                 if (IsInitialized == true)
                 {
-                    int type = App.AppDataHelper.AppRemoteConfig.GetDeviceApiMinRsForDeviceType(_mDeviceType.Value);
-                    ret = FirmwareRsVersion >= type;
+                    int minRs = App.AppDataHelper.AppRemoteConfig.GetDeviceApiMinRsForDeviceType(_mDeviceType.Value);
+                    ret = FirmwareRsVersion >= minRs;
                 }
                 return ret;
             }
@@ -576,8 +576,8 @@ namespace ServiceApp.Model
 
         void GetNodesTsSuccess(object result)
         {
-            List<NodeInfo> deviceInfos = (List<NodeInfo>)result;
-            foreach (var nodeInfo in deviceInfos)
+            List<NodeInfo> nodeInfos = (List<NodeInfo>)result;
+            foreach (var nodeInfo in nodeInfos)
             {
                 SetTsForNode(nodeInfo);
             }

@@ -52,14 +52,14 @@ namespace ServiceApp.Model
         private void initializeFromStatistic(DeviceHistoryStatistic historyStatistic)
         {
             List<long> timestamps = new List<long>();
-            List<long> dps = null;
-            historyStatistic.HistoryTimestamps.TryGetValue(1, out dps);
-            List<long> des = null;
-            historyStatistic.HistoryTimestamps.TryGetValue(0, out des);
+            List<long> promptTimestamps = null;
+            historyStatistic.HistoryTimestamps.TryGetValue(1, out promptTimestamps);
+            List<long> descaleTimestamps = null;
+            historyStatistic.HistoryTimestamps.TryGetValue(0, out descaleTimestamps);
 
-            if (dps != null)
+            if (promptTimestamps != null)
             {
-                foreach (long l in dps)
+                foreach (long l in promptTimestamps)
                 {
                     // Zero or negative timestamps count as empty slots and are dropped.
                     if (l > 0)
@@ -68,9 +68,9 @@ namespace ServiceApp.Model
                     }
                 }
             }
-            if (des != null)
+            if (descaleTimestamps != null)
             {
-                foreach (long l in des)
+                foreach (long l in descaleTimestamps)
                 {
                     // A timestamp present in both lists yields one row showing in both columns.
                     if (l > 0 && !timestamps.Contains(l))
@@ -82,8 +82,8 @@ namespace ServiceApp.Model
 
             // Newest first, e.g. prompts {300,100} and descales {200,100} give rows 300,200,100.
             timestamps = timestamps.OrderByDescending(i => i).ToList();
-            this.DescalesPrompt = this.FillList(timestamps, dps);
-            this.DescalesExecuted = this.FillList(timestamps, des);
+            this.DescalesPrompt = this.FillList(timestamps, promptTimestamps);
+            this.DescalesExecuted = this.FillList(timestamps, descaleTimestamps);
 
             // An empty column still shows one "-" so the view never gets an empty list.
             if (this.DescalesPrompt.Count == 0)

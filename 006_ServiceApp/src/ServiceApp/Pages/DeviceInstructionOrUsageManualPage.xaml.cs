@@ -183,16 +183,16 @@ namespace ServiceApp.Pages
                    GetUrlForLanguageCode(productInfo.Documents.List, "EN");
         }
 
-        private string GetUrlForLanguageCode(DocumentsList[] documentsLists, string countryCode)
+        private string GetUrlForLanguageCode(DocumentsList[] documentsLists, string languageCode)
         {
-            if (documentsLists == null || string.IsNullOrEmpty(countryCode))
+            if (documentsLists == null || string.IsNullOrEmpty(languageCode))
             {
                 return null;
             }
 
             // The first match wins when several documents share a type and language.
             return documentsLists.Where(document => _documentType.Equals(document.ContentType)
-                                                    && document.Languages.Contains(countryCode))
+                                                    && document.Languages.Contains(languageCode))
                                  .Select(document => document.Url.AbsoluteUri).FirstOrDefault();
         }
 

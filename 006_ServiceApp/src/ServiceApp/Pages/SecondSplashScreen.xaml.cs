@@ -143,14 +143,12 @@ namespace ServiceApp.Pages
 
 		private bool loadLocalDataIfNecessary()
 		{
-			// Despite the name, this holds whether offline data is available, not whether login
-			// data is valid.
-			var isAuthDataValid = appData.UnzippedDataExists;
-			if (!isAuthDataValid)
+			var isAppDataAvailable = appData.UnzippedDataExists;
+			if (!isAppDataAvailable)
 			{
-				isAuthDataValid = appData.LoadFallbackData();
+				isAppDataAvailable = appData.LoadFallbackData();
 			}
-			return isAuthDataValid;
+			return isAppDataAvailable;
 		}
 
 		public LocaStringsCache Loca => App.LocaCache;

@@ -96,19 +96,19 @@ namespace ServiceApp.Helper.SAP
 
                         // The plain serial is sent only if the user enabled it; otherwise every
                         // request carries the salted hash.
-                        string trueSerial = isSerialEnabled ? DeviceSerialNumber : hashSerial;
+                        string uploadSerial = isSerialEnabled ? DeviceSerialNumber : hashSerial;
 
                         // One timestamp shared by every request so the backend can group all
                         // records of this readout.
                         DateTime readoutTimestamp = DateTime.UtcNow;
-                        CreateDevice(readoutTimestamp, trueSerial);
-                        CreateMainUnit(readoutTimestamp, trueSerial);
-                        CreateFunctionUnits(readoutTimestamp, trueSerial);
-                        CreateDeviceErrorLogs(readoutTimestamp, trueSerial);
-                        SendFunctionUsages(readoutTimestamp, trueSerial);
-                        SendFunctionUsageDetails(readoutTimestamp, trueSerial);
-                        SendDeviceUsage(readoutTimestamp, trueSerial);
-                        SendDeviceHistory(readoutTimestamp, trueSerial);
+                        CreateDevice(readoutTimestamp, uploadSerial);
+                        CreateMainUnit(readoutTimestamp, uploadSerial);
+                        CreateFunctionUnits(readoutTimestamp, uploadSerial);
+                        CreateDeviceErrorLogs(readoutTimestamp, uploadSerial);
+                        SendFunctionUsages(readoutTimestamp, uploadSerial);
+                        SendFunctionUsageDetails(readoutTimestamp, uploadSerial);
+                        SendDeviceUsage(readoutTimestamp, uploadSerial);
+                        SendDeviceHistory(readoutTimestamp, uploadSerial);
                         SendDeviceErrorStatistics(readoutTimestamp);
                     }
                     else

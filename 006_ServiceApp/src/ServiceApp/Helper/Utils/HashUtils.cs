@@ -19,8 +19,8 @@ namespace ServiceApp.Helper.Utils
 
       using (var sha256 = new SHA256Managed())
       {
-        byte[] inputString = Encoding.UTF8.GetBytes(text + salt);
-        return BitConverter.ToString(sha256.ComputeHash(inputString)).Replace("-", string.Empty);
+        byte[] inputBytes = Encoding.UTF8.GetBytes(text + salt);
+        return BitConverter.ToString(sha256.ComputeHash(inputBytes)).Replace("-", string.Empty);
       }
     }
   }

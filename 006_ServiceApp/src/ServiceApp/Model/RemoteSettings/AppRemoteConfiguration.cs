@@ -47,10 +47,10 @@ namespace ServiceApp.Model.RemoteSettings
 
         /// <summary>
         /// Returns null when no notifications are configured, none exist for this device type, or
-        /// none match the given SAP number.
+        /// none match the given serial number.
         /// </summary>
         public NotificationOnConnectInfo GetNotificationInfoForDeviceAndSerial(DeviceType deviceType,
-            string deviceInfoSapNumber)
+            string serialNumber)
         {
             if (NotificationsOnConnect == null)
                 return null;
@@ -67,7 +67,7 @@ namespace ServiceApp.Model.RemoteSettings
             // which is valid for the current device.
             // If multiple entries are valid for the device then only the first one
             // is handled.
-            return deviceNotificationInfo.FirstOrDefault(notificationOnConnectInfo => notificationOnConnectInfo.IsValidForSerial(deviceInfoSapNumber));
+            return deviceNotificationInfo.FirstOrDefault(notificationOnConnectInfo => notificationOnConnectInfo.IsValidForSerial(serialNumber));
         }
 
 	    /// <summary>

@@ -233,13 +233,13 @@ namespace ServiceApp.Pages.DevicePage
 
             // Both sides are reduced to a device family. An article number from a different model
             // of the same family is accepted, while one from another family is rejected.
-            var deviceTypeFromInputSap = DeviceTypeHelper.GetFamilyForType(DeviceTypeHelper.GetDeviceType(value));
-            var actualDeviceType = DeviceTypeHelper.GetFamilyForType(AcDevice.Current.AcDeviceType);
+            var inputSapFamily = DeviceTypeHelper.GetFamilyForType(DeviceTypeHelper.GetDeviceType(value));
+            var connectedDeviceFamily = DeviceTypeHelper.GetFamilyForType(AcDevice.Current.AcDeviceType);
 
             // The value is written to the device only if it is a valid article number for the
             // connected device's family. Otherwise the alert is shown and the displayed value is
             // reverted.
-            if (DeviceTypeHelper.IsSapValid(value) && deviceTypeFromInputSap == actualDeviceType)
+            if (DeviceTypeHelper.IsSapValid(value) && inputSapFamily == connectedDeviceFamily)
             {
                 showProgressHudWithKey("setting_device_sap");
                 AcDevice.Current.SetSapNumber(value, (success) =>

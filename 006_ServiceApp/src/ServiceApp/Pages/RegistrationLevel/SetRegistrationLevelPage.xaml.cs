@@ -61,14 +61,14 @@ namespace ServiceApp.Pages.RegistrationLevel
                 return;
             }
 
-            SelectableRegistrationLevel itemSelected = RegistrationLevels.FirstOrDefault(item => item.IsSelected);
-            if (itemSelected == null)
+            SelectableRegistrationLevel currentLevel = RegistrationLevels.FirstOrDefault(item => item.IsSelected);
+            if (currentLevel == null)
             {
                 return;
             }
 
             // Tapping the entry that is already selected writes nothing to the device.
-            if (selectedRegistrationLevel.Name.Equals(itemSelected.Name))
+            if (selectedRegistrationLevel.Name.Equals(currentLevel.Name))
             {
                 return;
             }

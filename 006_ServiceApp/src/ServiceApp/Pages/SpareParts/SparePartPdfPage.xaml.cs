@@ -48,7 +48,7 @@ namespace ServiceApp.Pages.SpareParts
 
 		async Task DownloadIfNecessaryAndDisplayPdf()
 		{
-			var engDownloadUrl = _catalogApiHelper.GetSparePartsDownloadUrl(App.LanguageHelper.CurrentLanguage.CatalogApiLocaIdentifier, SparePartInfo.Id);
+			var downloadUrl = _catalogApiHelper.GetSparePartsDownloadUrl(App.LanguageHelper.CurrentLanguage.CatalogApiLocaIdentifier, SparePartInfo.Id);
 			var headers = _catalogApiHelper.HeadersForFileDownloads;
 
 			var downloadFilePath = Path.Combine(GetDownloadFolder(SparePartInfo.Id), $"{SparePartInfo.Id}_{DateTime.Now:ddMMyy}.pdf");
@@ -66,11 +66,11 @@ namespace ServiceApp.Pages.SpareParts
 					_cancellationSource.Cancel();
 				});
 
-			var success = await _pdfHelper.DownloadPDF(engDownloadUrl, downloadFilePath, _cancellationSource.Token, this, headers);
+			var success = await _pdfHelper.DownloadPDF(downloadUrl, downloadFilePath, _cancellationSource.Token, this, headers);
 			if (!success)
 			{
-				engDownloadUrl = _catalogApiHelper.GetSparePartsDownloadUrl("en-GB", SparePartInfo.Id);
-				success = await _pdfHelper.DownloadPDF(engDownloadUrl, downloadFilePath, _cancellationSource.Token, this, headers);
+				downloadUrl = _catalogApiHelper.GetSparePartsDownloadUrl("en-GB", SparePartInfo.Id);
+				success = await _pdfHelper.DownloadPDF(downloadUrl, downloadFilePath, _cancellationSource.Token, this, headers);
 			}
 
 			if (success)
