@@ -171,13 +171,13 @@ namespace CommonHelper
         /// </summary>
         private void startTimeoutTimer()
         {
-            timeoutTimer = TimeoutTimer.Start (new TimeoutCallback(new Action(() =>
+            timeoutTimer = TimeoutTimer.Start (() =>
             {
                 if (timeoutListener != null)
                 {
                     timeoutListener.OperationTimeout(this);
                 }
-            })), operationTimeout);
+            }, operationTimeout);
         }
 
         /// <summary>

@@ -134,7 +134,7 @@ namespace CommonHelper
 		{
 			get
 			{
-				return (float)BytesReceived / (float)TotalBytes;
+				return (float)BytesReceived / TotalBytes;
 			}
 		}
 

@@ -243,7 +243,7 @@ namespace CommonHelper {
 			}
 
 			//Calculate the progress for this phase
-			float baseProgress		= ((float) _finishedPhases) * _maxProgressPerPhase;
+			float baseProgress		= _finishedPhases * _maxProgressPerPhase;
 			float calculatedProgress = _maxProgressPerPhase * progress;
 			float totalProgress		= baseProgress + calculatedProgress;
 			this.Log("Total progress: " + totalProgress);

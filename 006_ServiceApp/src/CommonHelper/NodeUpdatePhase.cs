@@ -252,7 +252,7 @@ namespace CommonHelper
                 // example, with 4 tasks, 1 finished and 0.5 reported, the result is 0.25 + 0.125 =
                 // 0.375. Only the upload stage reports progress, so a task sits at its upload end
                 // value while flashing.
-                float baseProgress = (float)finishedTasks * this.maxProgressPerTask;
+                float baseProgress = finishedTasks * this.maxProgressPerTask;
                 float relativeProgress = progress * this.maxProgressPerTask;
                 float absoluteProgress = baseProgress + relativeProgress;
 

@@ -42,9 +42,7 @@ namespace Home.Core.Services
       var marketToArticle = _marketToArticles.FirstOrDefault(mta => mta.LocaleIdentifier.Equals(localisationIdentifier));
       // Device types are matched by the enum's name as text, so the JSON must spell them exactly
       // like the enum members.
-      var articleNumber = marketToArticle?.ArticleNumbers.FirstOrDefault(deviceArticleNumber => deviceArticleNumber.DeviceType.Equals(deviceType.ToString()))?.ArticleNumber;
-
-      return articleNumber;
+      return marketToArticle?.ArticleNumbers.FirstOrDefault(deviceArticleNumber => deviceArticleNumber.DeviceType.Equals(deviceType.ToString()))?.ArticleNumber;
     }
   }
 }
