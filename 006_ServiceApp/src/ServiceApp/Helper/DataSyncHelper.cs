@@ -54,7 +54,7 @@ namespace ServiceApp.Helper
 
             // Returns true when no sync was needed, or when the download and the unzip both
             // succeeded.
-            return await Task.FromResult(error == null);
+            return error == null;
         }
 
         public async Task<bool> IsSyncNecessary()

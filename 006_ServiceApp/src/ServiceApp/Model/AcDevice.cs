@@ -465,9 +465,7 @@ namespace ServiceApp.Model
 
         void NodeListFailed(object error)
         {
-            List<int> defaultIds = [];
-            defaultIds.AddRange(DeviceTypeHelper.GetMandatoryNodeIds(AcDeviceType));
-            int[] nodeIds = defaultIds.ToArray();
+            int[] nodeIds = DeviceTypeHelper.GetMandatoryNodeIds(AcDeviceType);
             this.Log($"Using fallback: [{string.Join(",", nodeIds)}]");
 
             GetNodeInfos(nodeIds);
@@ -1175,8 +1173,7 @@ namespace ServiceApp.Model
         /// </summary>
         protected List<int> GetNodeIds()
         {
-            List<int> ret = [];
-            ret = NodesInfo.Keys.ToList();
+            List<int> ret = NodesInfo.Keys.ToList();
             int[] vnIds = DeviceTypeHelper.GetVirtualNodeIds(_mDeviceType.Value);
             if (vnIds != null)
             {

@@ -33,12 +33,12 @@ namespace ServiceApp.Model
             this.LastDescalePrompt = new DeviceProperty
             {
                 Title = loca["_key_last_descale_prompt"],
-                Value = BTLibAbstractions.Utils.DateOrDefaultString((long)descaleStatistic.DateTimeAtLastDescalePrompt, FALLBACK_STRING)
+                Value = BTLibAbstractions.Utils.DateOrDefaultString(descaleStatistic.DateTimeAtLastDescalePrompt, FALLBACK_STRING)
             };
             this.LastDescale = new DeviceProperty
             {
                 Title = loca["_key_last_descale"],
-                Value = BTLibAbstractions.Utils.DateOrDefaultString((long)descaleStatistic.DateTimeAtLastDescale, FALLBACK_STRING)
+                Value = BTLibAbstractions.Utils.DateOrDefaultString(descaleStatistic.DateTimeAtLastDescale, FALLBACK_STRING)
             };
             this.HistoryTitle = loca["_key_past_events"];
 

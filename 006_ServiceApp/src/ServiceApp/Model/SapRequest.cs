@@ -23,8 +23,7 @@ namespace ServiceApp.Model
         /// </summary>
         private long getUnixTimestampFor(DateTime date)
         {
-            double timestampDouble = date.Subtract(new DateTime(1970, 1, 1)).TotalMilliseconds;
-            return (long)timestampDouble;
+            return (long)date.Subtract(new DateTime(1970, 1, 1)).TotalMilliseconds;
         }
 
         protected string getSapDateString(DateTime date)

@@ -77,8 +77,7 @@ namespace ServiceApp.Model.RemoteSettings
 	    public MarketData GetMarketData(string marketCode)
 	    {
 		    if (marketCode == null) return null;
-		    var marketDatas = MarketData;
-		    return marketDatas == null ? null : marketDatas.FirstOrDefault(md => marketCode.Equals(md.MarketCode));
+		    return MarketData?.FirstOrDefault(md => marketCode.Equals(md.MarketCode));
 	    }
     }
 }

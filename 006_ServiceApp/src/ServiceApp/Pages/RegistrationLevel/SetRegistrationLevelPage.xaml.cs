@@ -98,8 +98,7 @@ namespace ServiceApp.Pages.RegistrationLevel
                 , () => { ServiceProvider.BluetoothLePlugin.GetDeviceRegistrationLevel(); }
                 , (object successResult) =>
                 {
-                    var value = (int) successResult;
-                    tcs.SetResult(value);
+                    tcs.SetResult((int) successResult);
                 }
                 , (object failedResult) =>
                 {

@@ -175,8 +175,7 @@ namespace ServiceApp.Pages.SpareParts
         {
             // The folder is split by part id and by catalogue language, so each language keeps its
             // own cache.
-            var dataPartsLocalPath = CommonHelper.ServiceProvider.FileService.LocalPathForFile(Path.Combine("SpareParts", sparePartId, App.LanguageHelper.CurrentLanguage.CatalogApiLocaIdentifier));
-            return dataPartsLocalPath;
+            return CommonHelper.ServiceProvider.FileService.LocalPathForFile(Path.Combine("SpareParts", sparePartId, App.LanguageHelper.CurrentLanguage.CatalogApiLocaIdentifier));
         }
 
         void OnItemTapped(Object sender, Xamarin.Forms.ItemTappedEventArgs e)
