@@ -141,7 +141,7 @@ namespace CommonHelper
         "SaveOperationDataForNode",
         () =>
         {
-          ServiceProvider.BluetoothLePlugin.SaveOperationDataForNode(1);
+          ServiceProvider.BluetoothLePlugin.SaveOperationDataForNode(Const.ACMERANODE_ADDRESS);
         },
         async (success) =>
         {
@@ -173,7 +173,7 @@ namespace CommonHelper
 
         DeviceOperationQueue.Instance.ExecuteOperation(
           "SwitchToAppMode",
-          () => ServiceProvider.BluetoothLePlugin.SwitchToAppMode(68));
+          () => ServiceProvider.BluetoothLePlugin.SwitchToAppMode((int)NodeEnum.BTL));
 
         cleanup();
       }
@@ -199,7 +199,7 @@ namespace CommonHelper
       {
         DeviceOperationQueue.Instance.ExecuteOperation(
           "SwitchToAppMode",
-          () => ServiceProvider.BluetoothLePlugin.SwitchToAppMode(68),
+          () => ServiceProvider.BluetoothLePlugin.SwitchToAppMode((int)NodeEnum.BTL),
           switchToAppModeSuccess,
           switchToAppModeFailed,
           () =>
@@ -267,7 +267,7 @@ namespace CommonHelper
       {
         DeviceOperationQueue.Instance.ExecuteOperation(
           "SwitchToBootloaderMode",
-          () => ServiceProvider.BluetoothLePlugin.SwitchToBootloaderMode(1),
+          () => ServiceProvider.BluetoothLePlugin.SwitchToBootloaderMode(Const.ACMERANODE_ADDRESS),
           switchToBootloaderModeSuccess, switchToBootloaderModeFailed, switchToBootloaderModeTimeout, MODE_CHANGE_TIMEOUT_MILLIS);
       }
       else

@@ -48,7 +48,7 @@ namespace CommonHelper {
 				nodeListSuccess,
 				nodeListFailed,
 				null,
-				RECONNECT_DELAY, // timeout for plugin to answer!
+				BaseDeviceOperation.OPERATION_TIMEOUT_MILLIS, // timeout for plugin to answer!
 				false            // Use the same queue as App!!!
 			);
 		}
@@ -77,7 +77,7 @@ namespace CommonHelper {
 		/// </summary>
 		private void switchMainNodeToBootloaderAndContinue() {
 			switchToBootloaderMode(
-				1,
+				Const.ACMERANODE_ADDRESS,
 				(object success) => {
 					// Yes... we made it! APP -> Bootloader (Main Device)
 					correctAddressForNextNode();
@@ -110,7 +110,7 @@ namespace CommonHelper {
             } else {
 				// No more nodes to handle... we are done here
 				switchToAppMode(
-					68,
+					(int)NodeEnum.BTL,
 					(object success) => { reconnect(onFixSuccess, onFixFailed); },
 					(object failed) => {
 						// Only informative.. nothing to do here
@@ -130,7 +130,7 @@ namespace CommonHelper {
 		/// </summary>
 		private void abort() {
 			switchToAppMode(
-				68,
+				(int)NodeEnum.BTL,
 				(object success) => { reconnect(onFixFailed, onFixFailed); },
 				(object failed) => {
 					// Only informative.. nothing to do here

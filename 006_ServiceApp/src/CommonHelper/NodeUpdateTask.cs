@@ -124,7 +124,7 @@ namespace CommonHelper
                 {
                     // Node 1 is addressed through NodeEnum.BTL for bootloader operations. All
                     // other nodes use their own id.
-                    if (_nodeInfo.NodeId == 1)
+                    if (_nodeInfo.NodeId == Const.ACMERANODE_ADDRESS)
                     {
                         nodeId = (int)NodeEnum.BTL;
                     }
