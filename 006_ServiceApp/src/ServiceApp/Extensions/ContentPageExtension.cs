@@ -187,7 +187,7 @@ namespace ServiceApp.Extensions
                 {
                     // At 1, the denied dialog is shown and the counter drops to 0. At 0, it counts
                     // up and asks once more, so a second denial reaches the dialog.
-                    if (permissionRetryCounter == 1)
+                    if (permissionRetryCounter == RETRY_COUNT)
                     {
                         permissionRetryCounter = 0;
                         await showPermissionDeniedAsync();

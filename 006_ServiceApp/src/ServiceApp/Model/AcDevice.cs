@@ -362,7 +362,7 @@ namespace ServiceApp.Model
             if (_bootloaderCapability == BootloaderCapability.NONE)
             {
                 DeviceOperationQueue.Instance.ExecuteOperation("GetBootloaderCapability",
-                    () => ServiceProvider.BluetoothLePlugin.GetBootloaderCapabilityForNode(68),
+                    () => ServiceProvider.BluetoothLePlugin.GetBootloaderCapabilityForNode((int)NodeEnum.BTL),
                     obj =>
                     {
                         _bootloaderCapability = (BootloaderCapability)obj;
@@ -970,13 +970,13 @@ namespace ServiceApp.Model
         }
 
         /// <summary>
-        /// Mode 1 is requested. On error or timeout, leaving gateway mode is tried before
+        /// Node 1 is requested. On error or timeout, leaving gateway mode is tried before
         /// reporting, and the original error is reported whatever that leave attempt returns.
         /// </summary>
         private void SwitchToGatewayMode(Action onSuccess, Action<AcError> onFailed)
         {
             DeviceOperationQueue.Instance.ExecuteOperation(nameof(ServiceProvider.BluetoothLePlugin.SwitchToGatewayMode),
-                () => ServiceProvider.BluetoothLePlugin.SwitchToGatewayMode(1),
+                () => ServiceProvider.BluetoothLePlugin.SwitchToGatewayMode(Const.ACMERANODE_ADDRESS),
                 obj =>
                 {
                     MethodUtils.CallActionOnSameThread(onSuccess);
@@ -1806,7 +1806,7 @@ namespace ServiceApp.Model
 
         static void AddGenericParamIfValid(List<KeyValuePair<int, long>> list, KeyValuePair<int, long> kvp)
         {
-            if (kvp.Value != -1)
+            if (kvp.Value != GenericParameters.INVALID_VALUE)
             {
                 list.Add(kvp);
             }

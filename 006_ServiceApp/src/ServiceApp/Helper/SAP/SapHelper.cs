@@ -146,7 +146,7 @@ namespace ServiceApp.Helper.SAP
         {
             // Node id 1 is handled as the main unit. The function units skip it, so it is never
             // sent twice.
-            NodeInfo nodeInfo = AcDevice.Current.GetNodeInfoForNodeId(1);
+            NodeInfo nodeInfo = AcDevice.Current.GetNodeInfoForNodeId(BTLibAbstractions.Const.ACMERANODE_ADDRESS);
 
             SapCreateUnitRequest request = CreateUnitRequestFromNodeInfo(readoutTimestamp, deviceSerialNumber, nodeInfo);
 
@@ -173,7 +173,7 @@ namespace ServiceApp.Helper.SAP
             foreach (KeyValuePair<int, NodeInfo> entry in AcDevice.Current.NodesInfo)
             {
                 // Excludes the main unit and nodes not marked valid.
-                if (entry.Key != 1 && entry.Value.IsValid)
+                if (entry.Key != BTLibAbstractions.Const.ACMERANODE_ADDRESS && entry.Value.IsValid)
                 {
                     SapCreateUnitRequest request = CreateUnitRequestFromNodeInfo(readoutTimestamp, deviceSerialNumber, entry.Value);
 
