@@ -16,7 +16,7 @@ namespace BTLibWrapperAndroid
     public class DroidBluetoothLePlugin : Java.Lang.Object, Com.Weltavia.Cymenex.Bleapi.Bleproxi.IAcProxiDelegate, IBluetoothService, Com.Weltavia.Cymenex.Bleapi.Bleproxi.IBleUploaderDelegate, Com.Weltavia.Cymenex.Bleapi.Blebulk.IBleBulkTransferInitiatorListener
     {
         #region fields
-        static int[] SERIAL_NR_POSITIONS = { 8, 9, 10, 11, 12 };
+        static int[] SAP_NUMBER_POSITIONS = { 8, 9, 10, 11, 12 };
         const int RS_VERSION_MSB = 45;
         const int RS_VERSION_LSB = 46;
         const int BACKDOOR_CONNECT_BYTE_INDEX = 5;
@@ -334,15 +334,15 @@ namespace BTLibWrapperAndroid
         private string getSapNumber(byte[] scanRecord)
         {
             string sapNumber = null;
-            int maxPos = SERIAL_NR_POSITIONS[SERIAL_NR_POSITIONS.Length - 1];
+            int maxPos = SAP_NUMBER_POSITIONS[SAP_NUMBER_POSITIONS.Length - 1];
             if (maxPos < scanRecord.Length)
             {
-                // positions of serial number
-                char c0 = Convert.ToChar(scanRecord[SERIAL_NR_POSITIONS[0]]);
-                char c1 = Convert.ToChar(scanRecord[SERIAL_NR_POSITIONS[1]]);
-                char c2 = Convert.ToChar(scanRecord[SERIAL_NR_POSITIONS[2]]);
-                char c3 = Convert.ToChar(scanRecord[SERIAL_NR_POSITIONS[3]]);
-                char c4 = Convert.ToChar(scanRecord[SERIAL_NR_POSITIONS[4]]);
+                // positions of SAP number
+                char c0 = Convert.ToChar(scanRecord[SAP_NUMBER_POSITIONS[0]]);
+                char c1 = Convert.ToChar(scanRecord[SAP_NUMBER_POSITIONS[1]]);
+                char c2 = Convert.ToChar(scanRecord[SAP_NUMBER_POSITIONS[2]]);
+                char c3 = Convert.ToChar(scanRecord[SAP_NUMBER_POSITIONS[3]]);
+                char c4 = Convert.ToChar(scanRecord[SAP_NUMBER_POSITIONS[4]]);
                 
                 sapNumber = new string(new char[] { c0, c1, c2, '.', c3, c4 });
             }
@@ -1330,16 +1330,16 @@ namespace BTLibWrapperAndroid
             Console.WriteLine("DidGetErrorSegmentForNode");
             if (error == null)
             {
-                int[] hour = new int[32];
-                int[] subhour = new int[32];
-                int[] occurrence = new int[32];
-                for (int i = 0; i < hour.Length; i++)
+                int[] nonResettableCounters = new int[32];
+                int[] resettableCounters = new int[32];
+                int[] unlearnCounters = new int[32];
+                for (int i = 0; i < nonResettableCounters.Length; i++)
                 {
-                    hour[i] = errList[i][0];
-                    subhour[i] = errList[i][1];
-                    occurrence[i] = errList[i][2];
+                    nonResettableCounters[i] = errList[i][0];
+                    resettableCounters[i] = errList[i][1];
+                    unlearnCounters[i] = errList[i][2];
                 }
-                currentNodeErrors.ReceivedNewSegment(hour, subhour, occurrence);
+                currentNodeErrors.ReceivedNewSegment(nonResettableCounters, resettableCounters, unlearnCounters);
 
                 if (isLastSegment)
                 {
@@ -1832,13 +1832,13 @@ namespace BTLibWrapperAndroid
                     long hours = System.Convert.ToInt64(vErrors[i][0]);
                     int errorCode = System.Convert.ToInt32(vErrors[i][1]);
 
-                    Int32 idhiHex = errorCode >> 8;
-                    string idhiHexString = idhiHex.ToString("X");
-                    string idloHexString = errorCode.ToString("X4");
+                    Int32 errorNodeId = errorCode >> 8;
+                    string nodeIdHex = errorNodeId.ToString("X");
+                    string errorCodeHex = errorCode.ToString("X4");
 
                     if (errorCode != 0)
                     {
-                        errorStatisticSegment.addErrorInfo(new ErrorsStatistic.ErrorInfo(hours, idhiHexString, idloHexString));
+                        errorStatisticSegment.addErrorInfo(new ErrorsStatistic.ErrorInfo(hours, nodeIdHex, errorCodeHex));
                     }
                 }
 

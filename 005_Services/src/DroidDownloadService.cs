@@ -79,7 +79,7 @@ public class DroidDownloadService : IDroidService.IDownloadService {
     {
         // Looks the task up without removing it; a started event for an unknown file name is
         // ignored.
-        var dt = dequeueTask(fileName);
+        var dt = findTask(fileName);
 		if (dt != null)
 		{
 			currentDownloadTask = dt;
@@ -147,11 +147,11 @@ public class DroidDownloadService : IDroidService.IDownloadService {
 
     private void enqueDownloadTask(DownloadTask dt)
     {
-		//enqueue/dequeue ensures that we can always find our related download task object
+		//enqueue/find ensures that we can always find our related download task object
 		downloadTasks.Add(dt.FileName, dt);
     }
 
-    private DownloadTask dequeueTask(string fileName)
+    private DownloadTask findTask(string fileName)
     {
 		DownloadTask dt = null;
 		downloadTasks.TryGetValue(fileName, out dt);

@@ -7,9 +7,9 @@ public class DroidLocalizeService : IDroidService.ILocalizeService
         get {
             // Only the language part of the default locale is converted; the country is returned
             // unchanged.
-            var androidLocale = Java.Util.Locale.Default.Language;
+            var language = Java.Util.Locale.Default.Language;
 
-            return applyHack(androidLocale);
+            return applyHack(language);
         }
     }
 

@@ -12,7 +12,7 @@ namespace NativeServicesAndroid.Services
         /// <summary>
         /// Holds only the most recently shown dialog, which is what Dismiss closes.
         /// </summary>
-        private AlertDialog _dialogBuilder;
+        private AlertDialog _dialog;
         
         public Task<bool> ShowMessage(string title, string message, string positiveButton, string negativeButton = null)
         {
@@ -40,8 +40,8 @@ namespace NativeServicesAndroid.Services
                     builder.SetNegativeButton(negativeButton, (sender, args) => { tcs.TrySetResult(false); });
                 }
                 
-                this._dialogBuilder = builder.Create();
-                this._dialogBuilder?.Show();
+                this._dialog = builder.Create();
+                this._dialog?.Show();
 
             });
 
@@ -54,7 +54,7 @@ namespace NativeServicesAndroid.Services
             {
                 // Dismiss can throw when the owning activity is already gone; such failures are
                 // ignored.
-                _dialogBuilder?.Dismiss();
+                _dialog?.Dismiss();
             }
             catch (Exception e)
             {
