@@ -321,12 +321,12 @@ namespace BTLibWrapperAndroid
 
             if (CONNECT_BYTE_INDEX < scanRecord.Length)
             {
-                connectByte = Convert.ToInt32(scanRecord[CONNECT_BYTE_INDEX]);
+                connectByte = scanRecord[CONNECT_BYTE_INDEX];
             }
 
             if (connectByte == 0 && BACKDOOR_CONNECT_BYTE_INDEX < scanRecord.Length)
             {
-                connectByte = Convert.ToInt32(scanRecord[BACKDOOR_CONNECT_BYTE_INDEX]);
+                connectByte = scanRecord[BACKDOOR_CONNECT_BYTE_INDEX];
             }
             return connectByte == 0x01 || connectByte == 0xAA;
         }
@@ -1829,7 +1829,7 @@ namespace BTLibWrapperAndroid
 
                 for (int i = 0; i < vErrors.Length; i++)
                 {
-                    long hours = System.Convert.ToInt64(vErrors[i][0]);
+                    long hours = vErrors[i][0];
                     int errorCode = System.Convert.ToInt32(vErrors[i][1]);
 
                     Int32 errorNodeId = errorCode >> 8;
@@ -2351,7 +2351,7 @@ namespace BTLibWrapperAndroid
         #region IAcBleUploaderDelegate Implementation
         public void DidWriteBytesOfTotal(int writtenBytes, int totalBytes)
         {
-            float percentage = (float)writtenBytes / (float)totalBytes;
+            float percentage = (float)writtenBytes / totalBytes;
             if (writtenBytes != totalBytes)
             {
                 DeviceOperationResultListener.FrimwareUploadProgress(percentage);

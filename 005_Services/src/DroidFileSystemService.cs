@@ -66,7 +66,6 @@ public class DroidFileSystemService : IDroidService.IFileService
     }
 
 	public long GetFileSize(string filePath) {
-		var fileinfo = new FileInfo(filePath);
-		return fileinfo.Length;
+		return new FileInfo(filePath).Length;
 	}
 }

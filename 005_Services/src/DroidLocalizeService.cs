@@ -22,8 +22,7 @@ public class DroidLocalizeService : IDroidService.ILocalizeService
     public string DeviceLocaleIdentifier {
         get {
             // e.g. language "nb" and country "NO" give "no_NO".
-            string locale = DeviceLanguageIdentifier + '_' + Java.Util.Locale.Default.Country;
-            return locale;
+            return DeviceLanguageIdentifier + '_' + Java.Util.Locale.Default.Country;
         }
     }
 
