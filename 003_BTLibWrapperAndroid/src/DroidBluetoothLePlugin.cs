@@ -755,7 +755,7 @@ namespace BTLibWrapperAndroid
         {
             if (connectedToSelectedPeripheral)
             {
-                lannoNoService.KeepAlive(68, 25000);
+                lannoNoService.KeepAlive((int)NodeEnum.BTL, 25000);
             }
             else
             {
@@ -902,7 +902,7 @@ namespace BTLibWrapperAndroid
         {
             if (connectedToSelectedPeripheral)
             {
-                lannoNoService.StartUpdateForNode(68);
+                lannoNoService.StartUpdateForNode((int)NodeEnum.BTL);
             }
             else
             {
@@ -914,7 +914,7 @@ namespace BTLibWrapperAndroid
         {
             if (connectedToSelectedPeripheral)
             {
-                lannoNoService.GetUpdateStateForNode(68);
+                lannoNoService.GetUpdateStateForNode((int)NodeEnum.BTL);
             }
             else
             {
@@ -1287,11 +1287,11 @@ namespace BTLibWrapperAndroid
                 Console.WriteLine("DidGetBootloaderCapability ---> Success: " + nodeId);
                 int cap = (int)capability;
                 BootloaderCapability val = BootloaderCapability.NOT_TYPE_1_AND_2;
-                if ((cap & 4) > 0)
+                if ((cap & (int)BootloaderCapability.TYPE_2) > 0)
                 {
                     val = BootloaderCapability.TYPE_2;
                 }
-                else if ((cap & 1) > 0)
+                else if ((cap & (int)BootloaderCapability.TYPE_1) > 0)
                 {
                     val = BootloaderCapability.TYPE_1;
                 }

@@ -83,7 +83,7 @@ namespace BTLibWrapperAndroid
 		/// </summary>
 		public void GetSOCApplicationVersions() 
 		{
-			acProxi.GetSOCApplicationVersions (1);
+			acProxi.GetSOCApplicationVersions (Const.ACMERANODE_ADDRESS);
 		}
 
 		public void GetNodeListForNode (int nodeId)
