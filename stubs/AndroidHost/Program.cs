@@ -1,5 +1,5 @@
 // The host's part of the Android stand-in: what the Android system and the phone's screen do for the app.
-// It creates 007's launcher activity (the class marked [Activity(MainLauncher = true)]), takes it through its
+// It creates ServiceAppDroid's launcher activity (the class marked [Activity(MainLauncher = true)]), takes it through its
 // lifecycle, runs the one main-thread loop (Xamarin.Forms.Platform.Android.MainThreadLoop) and, each time the loop
 // goes idle after a change, prints what is on screen as text: the page (title, labels, buttons, entries, switches,
 // images, web pages, list rows, tabs), the menu while it is open, the open dialogs (alerts, HUD, permission

@@ -2,7 +2,7 @@
 // --urls or ASPNETCORE_URLS say otherwise):
 //   /api      the service backend (App.RestAPI, DataSyncHelper): links document, users logging in with HTTP
 //             Basic auth and the device token bound to each, availability, the app-data info and zip
-//             (built from 006_ServiceApp/AppData/appdata, or BACKEND_APPDATA_DIR), device models with their
+//             (built from ServiceApp/AppData/appdata, or BACKEND_APPDATA_DIR), device models with their
 //             service-manual PDFs
 //   /sap      the SAP OData statistics upload (SapAPI): POST to an entity set and $batch; GET lists what
 //             was stored
@@ -42,7 +42,7 @@ var sap = Load("sap.json");
 var models = Load("models.json").AsArray();
 var catalog = Load("catalog.json");
 var appDataDir = Environment.GetEnvironmentVariable("BACKEND_APPDATA_DIR")
-                 ?? Path.GetFullPath(Path.Combine(projectDir, "..", "..", "006_ServiceApp", "AppData", "appdata"));
+                 ?? Path.GetFullPath(Path.Combine(projectDir, "..", "..", "ServiceApp", "AppData", "appdata"));
 var started = DateTime.UtcNow;
 
 var statePath = Path.Combine(Path.GetTempPath(), "ServiceAppBackend", "state.json");

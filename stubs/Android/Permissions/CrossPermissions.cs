@@ -1,5 +1,5 @@
 // Stand-in for the Plugin.Permissions NuGet package (CrossPermissions, Plugin.Permissions.Abstractions.Permission):
-// only what 006 uses. OpenAppSettings hands the app-details settings intent to the current activity, as the
+// only what the app uses. OpenAppSettings hands the app-details settings intent to the current activity, as the
 // plugin does on Android; the stand-in host has no settings screen to show.
 using System;
 
