@@ -85,20 +85,10 @@ namespace ServiceApp.Helper
                 _fileService.DirectoryCreate(folder);
         }
 
-        private void DeleteFilesInFolder(string folderPath)
-        {
-            // A null listing means nothing is deleted.
-            var files = _fileService.GetFiles(folderPath)?.ToList();
-            if (files == null)
-                return;
-
-            foreach (var file in files)
-                _fileService.FileDelete(file);
-        }
-
         private void DeleteOtherFilesInFolder(string folderPath, string keepFilePath)
         {
             var keepName = Path.GetFileName(keepFilePath);
+            // A null listing means nothing is deleted.
             var files = _fileService.GetFiles(folderPath)?.ToList();
             if (files == null)
                 return;
