@@ -69,31 +69,22 @@ namespace ServiceApp.Pages.SpareParts
             }
 
             // Each product entry is listed, followed by those of its articles whose type is "SPT".
-            var sparePartsLoaded = new TaskCompletionSource<bool>();
-            Device.BeginInvokeOnMainThread(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
-                try
+                foreach (var spareParts in productInfo.SpareParts.List)
                 {
-                    foreach (var spareParts in productInfo.SpareParts.List)
+                    SparePartInfos.Add(new SparePartInfo(spareParts.Key, spareParts.Name));
+                    if (spareParts.SparePartArticles?.SparePartArticlesList != null
+                        && spareParts.SparePartArticles.SparePartArticlesList.Length > 0)
                     {
-                        SparePartInfos.Add(new SparePartInfo(spareParts.Key, spareParts.Name));
-                        if (spareParts.SparePartArticles?.SparePartArticlesList != null
-                            && spareParts.SparePartArticles.SparePartArticlesList.Length > 0)
+                        foreach (var article in spareParts.SparePartArticles.SparePartArticlesList)
                         {
-                            foreach (var article in spareParts.SparePartArticles.SparePartArticlesList)
-                            {
-                                if( "SPT".Equals(article.Type) )
-                                    SparePartInfos.Add(new SparePartInfo(article.Key, article.Name));
-                            }
+                            if( "SPT".Equals(article.Type) )
+                                SparePartInfos.Add(new SparePartInfo(article.Key, article.Name));
                         }
                     }
                 }
-                finally
-                {
-                    sparePartsLoaded.SetResult(true);
-                }
             });
-            await sparePartsLoaded.Task;
 
             Device.BeginInvokeOnMainThread(() =>
             {
