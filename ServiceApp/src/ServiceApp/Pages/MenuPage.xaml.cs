@@ -75,9 +75,8 @@ namespace ServiceApp.Pages
                 return;
             }
 
-            // Stored before LoadMenu so the next notification compares against the state this menu
-            // was built for.
-            _oldIsConnectedState = isConnected;
+            // LoadMenu stores the state this menu is built for, so the next notification compares
+            // against it.
             LoadMenu();
         }
 
