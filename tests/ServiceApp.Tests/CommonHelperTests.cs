@@ -52,6 +52,21 @@ namespace ServiceApp.Tests
             public void DirectoryDelete(string path) => Directory.Delete(path, true);
         }
 
+        public class DeviceDouble : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args) =>
+                targetMethod.Name == "get_BleInfo" ? new BleInfo("00:11:22:33:44:55", "device") : (object)false;
+        }
+
+        class TaskErrors : NodeUpdateTask.IListener
+        {
+            public readonly List<string> Messages = new List<string>();
+            public void TaskUploadProgress(NodeUpdateTask task, float progress) { }
+            public void TaskFlashingStarted(NodeUpdateTask task) { }
+            public void TaskFinishedWithSuccess(NodeUpdateTask task) { }
+            public void TaskFinishedWithError(NodeUpdateTask task, AcError error) => Messages.Add(error.Message);
+        }
+
         public CommonHelperTests()
         {
             // Results reach the queue through the main thread, as on the phone.
@@ -109,6 +124,20 @@ namespace ServiceApp.Tests
             fake.Listener.KeepAliveSuccess();
             WaitFor(() => done);
             Assert.False(succeeded);
+        }
+
+        [Fact]
+        public void NodeUpdateTaskStartedAgainAfterItEndedRunsItsStepsAgain()
+        {
+            DependencyService.Register<IFileService, DirFileService>();
+            var device = DispatchProxy.Create<ICymeNexDevice, DeviceDouble>();
+            var task = new NodeUpdateTask(new NodeInfo(2, "", "", "", "", ""), new BinaryContent("/missing/0x02_RS0101_TS5.bin", 10), null);
+            var errors = new TaskErrors();
+
+            task.Start(device, null, errors);
+            task.Start(device, null, errors);
+
+            Assert.Equal(new[] { "Firmware file not found", "Firmware file not found" }, errors.Messages);
         }
 
         [Fact]

@@ -172,8 +172,7 @@ namespace CommonHelper
 
                 this._taskListener = taskListener;
 
-                // Reset the counters because a task object can be started again. After cleanup,
-                // however, _nodeInfo and _nodeFirmware are null.
+                // Reset the counters because a task object can be started again.
                 _startFlashingRetryCount = 0;
                 _getFlashingStateRetryCount = 0;
 
@@ -193,8 +192,6 @@ namespace CommonHelper
         {
             if (NodeUpdateIsRunning)
             {
-                // Throws a NullReferenceException if the task is cancelled a second time after an
-                // earlier cleanup, because Cleanup nulls the fixer.
                 _singleNodeAddressFixer.Cancel();
                 DeviceOperationQueue.Instance.CancelCurrentOperation();
                 Cleanup();
@@ -216,13 +213,6 @@ namespace CommonHelper
         {
             this._deviceAddress = null;
             this._taskListener = null;
-
-            this._nodeInfo = null;
-            this._nodeFirmware = null;
-
-            // After this, IsAliveTimeoutOccured and CancelTask cannot call Cancel on the fixer
-            // without a null check.
-            this._singleNodeAddressFixer = null;
 
             // Stops the timer so that an alive check cannot fire against a task that has already
             // finished.
@@ -442,7 +432,7 @@ namespace CommonHelper
                     _nodeFirmware.ParsedInfo.TsVersionCode
                 );
                 // Stores the new firmware versions under the device address. This must come before
-                // CallTaskFinishedSuccess, whose Cleanup nulls _deviceAddress and _nodeFirmware.
+                // CallTaskFinishedSuccess, whose Cleanup nulls _deviceAddress.
                 _userPrefs.SetBTChipFirmwareTS(_deviceAddress, versions);
                 CallTaskFinishedSuccess();
             }
