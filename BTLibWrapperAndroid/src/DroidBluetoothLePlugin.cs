@@ -838,7 +838,7 @@ namespace BTLibWrapperAndroid
             }
             else
             {
-                DeviceOperationResultListener.ResetErrorsForNodeFailed(new AcError(AcError.Code.NOT_CONNETED, "Not connected to device or function call allready running!"));
+                DeviceOperationResultListener.FunctionUsageStatisticFailed(new AcError(AcError.Code.NOT_CONNETED, "Not connected to device or function call allready running!"));
             }
         }
 

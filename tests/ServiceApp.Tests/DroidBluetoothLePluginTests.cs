@@ -42,5 +42,17 @@ namespace ServiceApp.Tests
             var error = Assert.IsType<AcError>(recorder.Calls[1].Args[0]);
             Assert.Equal("no answer from node", error.Message);
         }
+
+        [Fact]
+        public void UsageStatisticsWhileNotConnectedFailToTheirOwnListenerMethod()
+        {
+            var listener = DispatchProxy.Create<IDeviceOperationResultListener, RecordingListener>();
+            var plugin = new DroidBluetoothLePlugin { DeviceOperationResultListener = listener };
+
+            plugin.GetUsageStatisticsForFunctionIds(new[] { 1, 2 });
+
+            var call = Assert.Single(((RecordingListener)(object)listener).Calls);
+            Assert.Equal(nameof(IDeviceOperationResultListener.FunctionUsageStatisticFailed), call.Name);
+        }
     }
 }
